@@ -1,0 +1,23 @@
+namespace OBSADEX.Exception
+{
+	using System;
+
+	public class ObjectDisposedException : System.ObjectDisposedException
+	{
+		/// <summary>
+		/// Only message constructors exist; no parameterless form is offered.
+		/// </summary>
+		public ObjectDisposedException(string msg)
+			: base(msg)
+		{
+		}
+
+		/// <summary>
+		/// Here the first argument is the message, the second the object name.
+		/// </summary>
+		public ObjectDisposedException(string msg, string objectName)
+			: base(msg, objectName)
+		{
+		}
+	}
+}

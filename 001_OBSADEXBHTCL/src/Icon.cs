@@ -1,6 +1,5 @@
 using System;
 using OBSADEX.BHTCL;
-using Win32;
 
 
 namespace OBSADEX.BHTCL

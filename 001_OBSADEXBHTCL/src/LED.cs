@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using OBSADEX.BHTCL;
-using Win32;
+using EN_ERROR = OBSADEX.Win32.EN_ERROR;
 
 namespace OBSADEX.BHTCL
 {

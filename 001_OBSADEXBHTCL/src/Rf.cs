@@ -3,7 +3,7 @@ using System.IO;
 using System.Text;
 using System.Runtime.InteropServices;
 
-using Win32;
+using EN_ERROR = OBSADEX.Win32.EN_ERROR;
 using OBSADEX.Exception;
  
 namespace OBSADEX.BHTCL

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using Microsoft.WindowsCE.Forms;
 using OBSADEX.Exception;
-using Win32 = OBSADEX.BHTCL.Win32;
+using Win32 = OBSADEX.Win32;
 using SysSettings = OBSADEX.BHTCL.SysSettings;
 
 namespace OBSADEX.BHTCL

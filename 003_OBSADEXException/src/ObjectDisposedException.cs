@@ -13,10 +13,11 @@ namespace OBSADEX.Exception
 		}
 
 		/// <summary>
-		/// Here the first argument is the message, the second the object name.
+		/// Here the first argument is the message, the second the object name; the base takes them
+		/// the other way round.
 		/// </summary>
 		public ObjectDisposedException(string msg, string objectName)
-			: base(msg, objectName)
+			: base(objectName, msg)
 		{
 		}
 	}

@@ -55,6 +55,19 @@ namespace OBSADEX
             LAST_ERROR = 0xFFFFFFFF,
         }
 
+        // 電源管理のシステム設定番号
+        internal enum EN_SYSSETTINGS : uint
+        {
+            PWRMNG_SCREENOFF_TIMER = 0x100,
+            PWRMNG_AUTOPOWEROFF_TIMER_BATT = 0x101,
+            PWRMNG_AUTOPOWEROFF_TIMER_EXT = 0x102,
+            CPU_CLOCK = 0x103,
+            PWRMNG_DISABLEAUTOPOWEROFF = 0x106,
+            PWRMNG_LASTINTERRUPTID = 0x10A,
+            ENABLED_WAKEUPSOURCE = 0x10B,
+            NOTIFY_METHOD_RESUME = 0x10C,
+        }
+
         // ファイル属性設定用
         internal enum EN_FILE_ATTRIBUTE : uint
         {

@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using ScanBarcodes;
+using Xunit;
+
+namespace Tests
+{
+	// PcSymbolScan on the Symbol reader stand-in: scans are written to a trigger file of each test's own.
+	public class ScanBarcodesSymbolTests
+	{
+		private class OwnTextBox : TextBox
+		{
+		}
+
+		private readonly string trigger = Path.Combine(Path.GetTempPath(), "symbol-scan-" + Guid.NewGuid().ToString("N"));
+
+		private void Run(Action<Form, TextBox, Button, PcSymbolScan> test)
+		{
+			Environment.SetEnvironmentVariable("SYMBOL_SCAN_TRIGGER", trigger);
+			Form form = new Form();
+			TextBox box = new TextBox();
+			Button unregistered = new Button();
+			form.Controls.Add(box);
+			form.Controls.Add(unregistered);
+			PcSymbolScan scan = new PcSymbolScan();
+			try
+			{
+				scan.AddScanHandler(form);
+				scan.AddScanHandler(box);
+				form.Show();
+				Focus(box);
+				test(form, box, unregistered, scan);
+			}
+			finally
+			{
+				scan.Dispose();
+				form.Dispose();
+				File.Delete(trigger);
+			}
+		}
+
+		private static void Focus(Control c)
+		{
+			c.Focus();
+			Pump(() => c.Focused);
+		}
+
+		private static void Pump(Func<bool> done)
+		{
+			for (DateTime end = DateTime.Now.AddSeconds(5); !done() && DateTime.Now < end; Thread.Sleep(10))
+				Application.DoEvents();
+		}
+
+		// Writes the code to the trigger and pumps until the reader took it and done() holds.
+		private void Scan(string code, Func<bool> done)
+		{
+			File.WriteAllText(trigger, code + "\n");
+			Pump(() => !File.Exists(trigger) && done());
+		}
+
+		[Fact]
+		public void TriggerScan_FillsFocusedTextBoxAndRaisesBothEvents()
+		{
+			Run((form, box, unregistered, scan) =>
+			{
+				TextBox readField = null, dataField = null;
+				string readText = null, data = null;
+				scan.ReadedEvent += (f, d) => { readField = f; readText = d.Text; };
+				scan.ReadedDataEvent += (f, d) => { dataField = f; data = d; };
+
+				Scan("04006381333931", () => data != null);
+
+				Assert.Equal("04006381333931", box.Text);
+				Assert.Same(box, readField);
+				Assert.Equal("04006381333931", readText);
+				Assert.Same(box, dataField);
+				Assert.Equal("04006381333931", data);
+			});
+		}
+
+		[Theory]
+		[InlineData(typeof(Button))]
+		[InlineData(typeof(OwnTextBox))]
+		public void SenderNotExactlyATextBox_GetsNullField(Type type)
+		{
+			Run((form, box, unregistered, scan) =>
+			{
+				Control other = (Control)Activator.CreateInstance(type);
+				form.Controls.Add(other);
+				scan.AddScanHandler(other);
+				TextBox field = box;
+				string data = null;
+				scan.ReadedDataEvent += (f, d) => { field = f; data = d; };
+
+				// Leaving the box flushes the read; the other control starts a new one.
+				Focus(other);
+				Scan("4006381333931", () => data != null);
+
+				Assert.Equal("4006381333931", data);
+				Assert.Null(field);
+				Assert.Equal("", other.Text);
+				Assert.Equal("", box.Text);
+			});
+		}
+
+		[Fact]
+		public void Deactivation_FlushesTheRead()
+		{
+			Run((form, box, unregistered, scan) =>
+			{
+				int events = 0;
+				scan.ReadedDataEvent += (f, d) => events++;
+
+				Focus(unregistered);
+				Scan("4006381333931", () => true);
+				Application.DoEvents();
+
+				Assert.Equal(0, events);
+				Assert.Equal("", box.Text);
+			});
+		}
+	}
+}

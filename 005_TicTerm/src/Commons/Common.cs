@@ -53,9 +53,23 @@ namespace TicTerm.Commons
             return MessageBox.Show(msg, "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
         }
 
+        /// <summary>
+        /// MAC naslov prvega delujočega omrežnega vmesnika, ki ni loopback; prazen niz, če ga ni
+        /// </summary>
         public static string MacAddress
         {
-            get { return "abc"; }
+            get
+            {
+                foreach (NetworkInterface nic in NetworkInterface.GetAllNetworkInterfaces())
+                {
+                    if (nic.NetworkInterfaceType == NetworkInterfaceType.Loopback || nic.OperationalStatus != OperationalStatus.Up)
+                        continue;
+                    string mac = nic.GetPhysicalAddress().ToString();
+                    if (mac.Length > 0)
+                        return mac;
+                }
+                return "";
+            }
         }
 
         /// <summary>

@@ -530,9 +530,10 @@ namespace TicTerm.Commons
                 {
                     if (_loginService != null)
                     {
-                        // The Url is re-set on every access, so a changed Server takes effect on
-                        // the cached client. Timeout is not re-applied here.
-                        _loginService.Url = Server + "Login.asmx";
+                        // The Url is re-set on every access while a Server is set, so a changed
+                        // Server takes effect on the cached client. Timeout is not re-applied here.
+                        if (Server.Length > 0)
+                            _loginService.Url = Server + "Login.asmx";
                         return _loginService;
                     }
                     else

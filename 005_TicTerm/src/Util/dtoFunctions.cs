@@ -52,8 +52,8 @@ namespace TicTerm.Util
                 result.Add(new dtoArticle
                 {
                     ArticleID = data[i].ArticleID.ToString(),
-                    Barcode = data[i].BarCode == null ? "" : data[i].BarCode,
-                    SupplierArticleID = data[i].SupplierArticleID == null ? "" : data[i].SupplierArticleID,
+                    Barcode = data[i].IsBarCodeNull() ? "" : data[i].BarCode,
+                    SupplierArticleID = data[i].IsSupplierArticleIDNull() ? "" : data[i].SupplierArticleID,
                     Title = data[i].Title == null ? "" : data[i].Title,
                     ExtendedTitle = data[i].ExtendedTitle == null ? "" : data[i].ExtendedTitle,
                     MeasureUnit = data[i].MeasureUnitID == null ? "" : data[i].MeasureUnitID,

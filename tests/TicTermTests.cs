@@ -1,0 +1,417 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Resources;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Serialization;
+using Microsoft.Win32;
+using TicTerm;
+using TicTerm.Commons;
+using TicTerm.TicTermTaskService;
+using TicTerm.Util;
+using Xunit;
+
+namespace Tests
+{
+	[CollectionDefinition("TicTerm", DisableParallelization = true)]
+	public class TicTermCollection { }
+
+	/// <summary>
+	/// Answers every task call with Reply as its result, the way the back office writes a typed
+	/// table into a SOAP reply, or with a SOAP fault when Reply is null.
+	/// </summary>
+	static class BackOffice
+	{
+		const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+		public static readonly string Url;
+		public static DataTable Reply;
+		public static string LastRequest;
+
+		static BackOffice()
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
+			free.Stop();
+			HttpListener listener = new HttpListener();
+			listener.Prefixes.Add(Url);
+			listener.Start();
+			new Thread(() => { while (true) Answer(listener.GetContext()); }) { IsBackground = true }.Start();
+		}
+
+		static void Answer(HttpListenerContext call)
+		{
+			LastRequest = new StreamReader(call.Request.InputStream).ReadToEnd();
+			string op = call.Request.Headers["SOAPAction"].Trim('"').Substring("http://tempuri.org/".Length);
+			MemoryStream body = new MemoryStream();
+			XmlWriter w = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
+			w.WriteStartElement("s", "Envelope", Soap);
+			w.WriteStartElement("s", "Body", Soap);
+			if (Reply == null)
+			{
+				call.Response.StatusCode = 500;
+				w.WriteStartElement("s", "Fault", Soap);
+				w.WriteElementString("faultcode", "s:Server");
+				w.WriteElementString("faultstring", "Back office is down");
+			}
+			else
+			{
+				w.WriteStartElement(op + "Response", "http://tempuri.org/");
+				w.WriteStartElement(op + "Result", "http://tempuri.org/");
+				((IXmlSerializable)Reply).WriteXml(w);
+				w.WriteEndElement();
+			}
+			w.WriteEndElement();
+			w.WriteEndElement();
+			w.WriteEndElement();
+			w.Flush();
+			call.Response.ContentType = "text/xml; charset=utf-8";
+			call.Response.OutputStream.Write(body.ToArray(), 0, (int)body.Length);
+			call.Response.Close();
+		}
+	}
+
+	/// <summary>
+	/// Each test starts from an empty HKCU\TicTerm in the Mono registry of the user running it
+	/// (~/.mono/registry), the place the program keeps its settings, with Server on BackOffice.
+	/// </summary>
+	[Collection("TicTerm")]
+	public class TicTermTests : IDisposable
+	{
+		const string SettingsDir = "/Application/StartUp";
+		static readonly string[] RootValues = { Globals.UsernameKey, Globals.TimeOutKey, Globals.searchType, "lvArticles_columnsW", "TestGrid_columnsW" };
+
+		public TicTermTests()
+		{
+			Clear();
+			Globals.createTicTermSubKey();
+			Globals.Server = BackOffice.Url;
+			Globals.LANGUAGE = Globals.SLOVENIAN;
+		}
+
+		public void Dispose()
+		{
+			Clear();
+			if (Directory.Exists(SettingsDir))
+				Directory.Delete("/Application", true);
+		}
+
+		static void Clear()
+		{
+			Registry.CurrentUser.DeleteSubKeyTree("TicTerm", false);
+			foreach (string name in RootValues)
+				Registry.CurrentUser.DeleteValue(name, false);
+		}
+
+		static T Find<T>(Form form) where T : Control
+		{
+			return form.Controls.OfType<T>().Single();
+		}
+
+		static string[] Row(ListView grid, int i)
+		{
+			return grid.Items[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+		}
+
+		static void PressEnter(TextBox box)
+		{
+			typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Enter) });
+		}
+
+		/// <summary>Runs act, closing every message box it shows; returns how many it showed.</summary>
+		static int CountMessageBoxes(Action act)
+		{
+			int shown = 0;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+				{
+					shown++;
+					box.Close();
+				}
+			};
+			timer.Start();
+			act();
+			timer.Dispose();
+			return shown;
+		}
+
+		// job 0: Program.Main loads the settings and language and runs the main form; a code typed
+		// with Enter is looked up on the back office and its articles fill the grid
+		[Fact]
+		public void Start_ShowsTheFormInTheLastLanguageAndListsTheArticlesOfATypedCode()
+		{
+			Globals.LastLanguage = Globals.CROATIAN;
+			ListDataSet.ArticleSearchDataTable found = new ListDataSet.ArticleSearchDataTable();
+			found.Rows.Add("17", null, "D-17", "Vijak");
+			BackOffice.Reply = found;
+			string title = null;
+			int boxes = -1;
+			List<string[]> rows = null;
+			System.Windows.Forms.Timer user = new System.Windows.Forms.Timer { Interval = 100 };
+			user.Tick += delegate
+			{
+				user.Stop();
+				Form form = Application.OpenForms[0];
+				title = form.Text;
+				Find<TextBox>(form).Text = "3831234";
+				boxes = CountMessageBoxes(() => PressEnter(Find<TextBox>(form)));
+				ListView grid = Find<ListView>(form);
+				rows = Enumerable.Range(0, grid.Items.Count).Select(i => Row(grid, i)).ToList();
+				form.Close();
+			};
+			user.Start();
+			typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+			Assert.Equal("Pretraga artikla", title);
+			Assert.Equal(0, boxes);
+			Assert.Contains("<articleCode>3831234</articleCode>", BackOffice.LastRequest);
+			Assert.Equal(new[] { "17", "", "D-17", "Vijak" }, Assert.Single(rows));
+		}
+
+		[Fact]
+		public void Search_WhenTheBackOfficeFailsShowsTheErrorAndLeavesTheGridEmpty()
+		{
+			BackOffice.Reply = null;
+			using (MainForm form = new MainForm())
+			{
+				form.Show();
+				Assert.Equal(1, CountMessageBoxes(() => PressEnter(Find<TextBox>(form))));
+				Assert.Empty(Find<ListView>(form).Items);
+				Assert.Equal(Cursors.Default, Cursor.Current);
+			}
+		}
+
+		// job 20: every setting reads its default when missing and returns what was stored
+		[Theory]
+		[InlineData("UserName", "", "ana")]
+		[InlineData("LastUser", "", "ana")]
+		[InlineData("BusinessUnit", "", "PE1")]
+		[InlineData("PrinterName", "", "P1")]
+		[InlineData("CloudUser", "", "oblak")]
+		[InlineData("CloudPwd", "", "geslo")]
+		[InlineData("PrintEnabled", "1", "0")]
+		[InlineData("IssueOrderColumn", "SupplierArticleID", "Title")]
+		[InlineData("IssueOrderType", "DESC", "ASC")]
+		[InlineData("TidyUpOrderColumn", "SupplierArticleID", "Title")]
+		[InlineData("TidyUpOrderType", null, "ASC")]
+		[InlineData("LastLanguage", 1, 2)]
+		[InlineData("TimeOut", 0, 5000)]
+		[InlineData("LastSelectedBusUnit", 0, 4)]
+		[InlineData("LastSelectedUser", 0, 7)]
+		[InlineData("TaskBarStatus", false, true)]
+		[InlineData("BarcodeScanner", false, true)]
+		[InlineData("DensoScanner", false, true)]
+		[InlineData("LockTaskbar", true, false)]
+		[InlineData("CanLoginToAllStores", false, true)]
+		[InlineData("SearchType", (short)0, (short)2)]
+		[InlineData("CurrentWorkMode", Globals.WorkMode.TIC, Globals.WorkMode.TRONPOS_Eracuni)]
+		public void Setting_HasItsDefaultAndKeepsAStoredValue(string name, object missing, object stored)
+		{
+			PropertyInfo setting = typeof(Globals).GetProperty(name);
+			Assert.Equal(missing, setting.GetValue(null));
+			setting.SetValue(null, stored);
+			Globals.createTicTermSubKey();
+			Assert.Equal(stored, setting.GetValue(null));
+		}
+
+		[Fact]
+		public void TidyUpWarehouse_IsMinusOneUntilStored()
+		{
+			Assert.Equal(-1, Globals.TidyUpWarehouse.id);
+			Globals.TidyUpWarehouse = new Selected { id = 3, value = "Regal" };
+			Assert.Equal(3, Globals.TidyUpWarehouse.id);
+			Assert.Equal("Regal", Globals.TidyUpWarehouse.value);
+		}
+
+		[Fact]
+		public void CreateSubKey_MovesRootValuesOnlyIntoANewSubKey()
+		{
+			Clear();
+			Registry.CurrentUser.SetValue(Globals.UsernameKey, "stari");
+			Registry.CurrentUser.SetValue(Globals.TimeOutKey, 3000);
+			Registry.CurrentUser.SetValue(Globals.searchType, "2");
+			Globals.createTicTermSubKey();
+			Assert.Equal("stari", Globals.UserName);
+			Assert.Equal(3000, Globals.TimeOut);
+			Assert.Equal(2, Globals.SearchType);
+			Registry.CurrentUser.SetValue(Globals.UsernameKey, "novi");
+			Globals.createTicTermSubKey();
+			Assert.Equal("stari", Globals.UserName);
+		}
+
+		// job 21: \Application\StartUp\TicTermAppSettings.xml goes into the registry; a bad value
+		// skips the rest of its block only
+		[Theory]
+		[InlineData("True", true, 7000)]
+		[InlineData("yes", false, 0)]
+		public void SettingsFile_IsCopiedIntoTheRegistry(string scanner, bool scanners, int timeOut)
+		{
+			Directory.CreateDirectory(SettingsDir);
+			File.WriteAllText(SettingsDir + "/TicTermAppSettings.xml", "<XmlAppSettings><TicTermServer>http://backoffice/</TicTermServer>"
+				+ "<TicTermBarcodeScanner>" + scanner + "</TicTermBarcodeScanner><TicTermDensoScanner>True</TicTermDensoScanner>"
+				+ "<TicTermTimeOut>7000</TicTermTimeOut><TicTermPrinterName>P7</TicTermPrinterName><IssueOrderColumn>Title</IssueOrderColumn>"
+				+ "<IssueOrderType>ASC</IssueOrderType><tidyUpOrderColumn /><tidyUpOrderType /><PrintEnabled>0</PrintEnabled></XmlAppSettings>");
+			Assert.Equal(0, CountMessageBoxes(Globals.LoadValuesFromAppSettingsFile));
+			Assert.Equal("http://backoffice/", Globals.Server);
+			Assert.Equal(scanners, Globals.BarcodeScanner);
+			Assert.Equal(scanners, Globals.DensoScanner);
+			Assert.Equal(timeOut, Globals.TimeOut);
+			Assert.Equal("P7", Globals.PrinterName);
+			Assert.Equal("Title", Globals.IssueOrderColumn);
+			Assert.Equal("ASC", Globals.IssueOrderType);
+			Assert.Equal("SupplierArticleID", Globals.TidyUpOrderColumn);
+			Assert.Equal("0", Globals.PrintEnabled);
+		}
+
+		// job 22: the grid's column widths are saved when the form closes and restored by the next
+		[Fact]
+		public void MainForm_KeepsItsColumnWidths()
+		{
+			using (MainForm form = new MainForm())
+			{
+				form.Show();
+				int width = 31;
+				foreach (ColumnHeader column in Find<ListView>(form).Columns)
+					column.Width = width++;
+				form.Close();
+			}
+			Assert.Equal("31;32;33;34;", Registry.CurrentUser.GetValue("lvArticles_columnsW"));
+			using (MainForm form = new MainForm())
+				Assert.Equal(new[] { 31, 32, 33, 34 }, Find<ListView>(form).Columns.Cast<ColumnHeader>().Select(c => c.Width));
+		}
+
+		[Theory]
+		[InlineData("80;120;", new[] { 80, 120 })]
+		[InlineData("80;;120", new[] { 80, 120 })]
+		[InlineData("80;x;", new int[0])]
+		[InlineData(null, new int[0])]
+		public void GridWidths_ReadFromStoredText(string stored, int[] widths)
+		{
+			if (stored != null)
+				Registry.CurrentUser.SetValue("TestGrid_columnsW", stored);
+			Assert.Equal(widths, Globals.GetGridColumnsWidthFromRegistry("TestGrid"));
+		}
+
+		// job 25: texts in the chosen language, "!!!" before a text that has no translation
+		[Theory]
+		[InlineData(1, "Barcode", "Črtna koda")]
+		[InlineData(2, "Barcode", "Barkod")]
+		[InlineData(2, "Missing", "!!!Missing")]
+		[InlineData(0, "Barcode", "!!!Barcode")]
+		public void Transalte_GivesTheTextOfTheLanguageOrMarksItMissing(int language, string key, string text)
+		{
+			Globals.LANGUAGE = language;
+			Assert.Equal(text, Transalte.get(key));
+		}
+
+		[Theory]
+		[InlineData(1, "sl_si")]
+		[InlineData(2, "hr_hr")]
+		public void Translations_HoldExactlyTheTextsTheFormShows(int language, string resources)
+		{
+			Globals.LANGUAGE = language;
+			ResourceManager texts = new ResourceManager("TicTerm.Internationalization." + resources, typeof(MainForm).Assembly);
+			using (MainForm form = new MainForm())
+			{
+				IEnumerable<string> shown = new[] { form.Text, Find<Label>(form).Text }
+					.Concat(Find<ListView>(form).Columns.Cast<ColumnHeader>().Select(c => c.Text));
+				Assert.Equal(texts.GetResourceSet(CultureInfo.InvariantCulture, true, false).Cast<DictionaryEntry>().Select(e => (string)e.Value).OrderBy(t => t),
+					shown.OrderBy(t => t));
+			}
+		}
+
+		// job 26: the UI helpers
+		[Fact]
+		public void Events_FocusSelectsTheCodeAndFindsTheFocusedControl()
+		{
+			using (Form form = new Form())
+			{
+				Panel panel = new Panel();
+				TextBox box = new TextBox { Text = "3831234" };
+				panel.Controls.Add(box);
+				form.Controls.Add(panel);
+				form.Show();
+				box.Focus();
+				TicTerm.Util.Events.GotFocus(box, EventArgs.Empty);
+				Assert.Equal(7, box.SelectionLength);
+				Assert.Same(box, Common.getFocusedControl(form.Controls));
+				TicTerm.Util.Events.LostFocus(box, EventArgs.Empty);
+			}
+		}
+
+		[Theory]
+		[InlineData("True", true)]
+		[InlineData("False", false)]
+		[InlineData("true", false)]
+		[InlineData("1", false)]
+		[InlineData(true, true)]
+		[InlineData(1, false)]
+		[InlineData(null, false)]
+		public void ToBool_KnowsOnlyTrueAndBools(object value, bool result)
+		{
+			Assert.Equal(result, Common.toBool(value));
+		}
+
+		[Fact]
+		public void MacAddress_IsThisMachines()
+		{
+			Assert.Contains(Common.MacAddress, NetworkInterface.GetAllNetworkInterfaces().Select(n => n.GetPhysicalAddress().ToString()).Where(a => a.Length > 0));
+		}
+
+		[Fact]
+		public void LoginService_WithoutServerStaysUsable()
+		{
+			Globals.Server = "";
+			Assert.Equal(0, CountMessageBoxes(() => { Assert.NotNull(Globals.LoginService); Assert.NotNull(Globals.LoginService); }));
+		}
+
+		[Fact]
+		public void TaskPosition_WithoutBarcodeGivesEmptyTexts()
+		{
+			dsTasks.TaskPositionDataTable positions = new dsTasks.TaskPositionDataTable();
+			DataRow row = positions.NewRow();
+			row["ArticleID"] = "5";
+			row["Title"] = row["ExtendedTitle"] = row["MeasureUnitID"] = "";
+			row["Active"] = true;
+			positions.Rows.Add(row);
+			List<dtoArticle> articles = (List<dtoArticle>)typeof(dtoFunctions).GetMethod("ListFromTaskPositionDataTable", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { positions });
+			Assert.Equal("", articles[0].Barcode);
+			Assert.Equal("", articles[0].SupplierArticleID);
+		}
+
+		// the back office writes each table inside its data set; a table the program reads no
+		// column of takes the columns the back office sends
+		[Fact]
+		public void EveryTypedTable_ComesBackFromTheBackOfficeWithItsRows()
+		{
+			foreach (MethodInfo op in typeof(ITaskService).GetMethods().Where(m => typeof(DataTable).IsAssignableFrom(m.ReturnType) && !m.Name.StartsWith("End")))
+			{
+				string dataSet = op.ReturnType.DeclaringType.Name;
+				DataTable sent = (DataTable)Activator.CreateInstance(op.ReturnType);
+				new DataSet(dataSet) { Namespace = "http://tempuri.org/" + dataSet + ".xsd" }.Tables.Add(sent);
+				if (sent.Columns.Count == 0)
+					sent.Columns.Add("Note");
+				DataRow row = sent.NewRow();
+				foreach (DataColumn column in sent.Columns.Cast<DataColumn>().Where(c => !c.AllowDBNull))
+					row[column] = column.DataType == typeof(string) ? "" : Activator.CreateInstance(column.DataType);
+				sent.Rows.Add(row);
+				BackOffice.Reply = sent;
+				object[] args = op.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+				DataTable got = (DataTable)op.Invoke(Globals.TaskService, args);
+				Assert.True(got.Rows.Count == 1, op.Name);
+			}
+		}
+	}
+}

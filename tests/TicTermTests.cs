@@ -160,20 +160,35 @@ namespace Tests
 			string title = null;
 			int boxes = -1;
 			List<string[]> rows = null;
-			System.Windows.Forms.Timer user = new System.Windows.Forms.Timer { Interval = 100 };
-			user.Tick += delegate
+			Exception failed = null;
+			// its own thread: a message loop that has ended stops every later dialog on its thread
+			Thread program = new Thread(() =>
 			{
-				user.Stop();
-				Form form = Application.OpenForms[0];
-				title = form.Text;
-				Find<TextBox>(form).Text = "3831234";
-				boxes = CountMessageBoxes(() => PressEnter(Find<TextBox>(form)));
-				ListView grid = Find<ListView>(form);
-				rows = Enumerable.Range(0, grid.Items.Count).Select(i => Row(grid, i)).ToList();
-				form.Close();
-			};
-			user.Start();
-			typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+				System.Windows.Forms.Timer user = new System.Windows.Forms.Timer { Interval = 100 };
+				user.Tick += delegate
+				{
+					user.Stop();
+					Form form = Application.OpenForms[0];
+					title = form.Text;
+					Find<TextBox>(form).Text = "3831234";
+					boxes = CountMessageBoxes(() => PressEnter(Find<TextBox>(form)));
+					ListView grid = Find<ListView>(form);
+					rows = Enumerable.Range(0, grid.Items.Count).Select(i => Row(grid, i)).ToList();
+					form.Close();
+				};
+				user.Start();
+				try
+				{
+					typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+				}
+				catch (Exception e)
+				{
+					failed = e;
+				}
+			});
+			program.Start();
+			program.Join();
+			Assert.Null(failed);
 			Assert.Equal("Pretraga artikla", title);
 			Assert.Equal(0, boxes);
 			Assert.Contains("<articleCode>3831234</articleCode>", BackOffice.LastRequest);

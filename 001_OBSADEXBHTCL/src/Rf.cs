@@ -282,9 +282,9 @@ namespace OBSADEX.BHTCL
 					throw new System.IO.IOException("Commit invalid profile.");
 				} else if (EN_ERROR.NO_DATA == en_err) {
 					if (EN_IOCONTROL_CODE.PAC_ADD == code) {
-						throw new System.IO.IOException("Contents of certification is empty");
-					} else {
 						throw new System.IO.IOException("Contents of PAC is empty");
+					} else {
+						throw new System.IO.IOException("Contents of certification is empty");
 					}
 				} else {
 					throw new System.SystemException();
@@ -1147,7 +1147,7 @@ namespace OBSADEX.BHTCL
 
 				if (EN_ERROR.SUCCESS != en_err) {
 					if (en_err == EN_ERROR.DEV_NOT_EXIST) {
-						throw new OBSADEX.Exception.ArgumentException("Nic device is not found.");
+						throw new DeviceNotFoundException("Nic device is not found.");
 					} else if (en_err == EN_ERROR.NOT_READY) {
 						throw new DeviceLoadException("Nic device is not ready.");
 					} else if (en_err == EN_ERROR.NOT_SUPPORTED) {

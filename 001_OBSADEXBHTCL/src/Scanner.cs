@@ -1241,12 +1241,11 @@ namespace OBSADEX.BHTCL
 			internal static CodeInfo ConvertTo(byte[] infoArray , int iOffset)
 			{
 				// Record layout is 40 bytes: a 2-byte char at 0 (padded to 4), an int length at 4,
-				// and 16 bytes at 8. Those 16 bytes decode as 8 UTF-16 characters, and trailing
-				// NULs are trimmed.
+				// and 16 UTF-16 characters (32 bytes) at 8. Trailing NULs are trimmed.
 				char chType = BitConverter.ToChar(infoArray , iOffset);
 				int iLen = BitConverter.ToInt32( infoArray , (int)EN_OFFSET_STRUCTURE.LEN + iOffset );
 				string strType2 = System.Text.Encoding.Unicode.GetString( infoArray , (int)EN_OFFSET_STRUCTURE.TYPE2 + iOffset
-					,MAX_LEN_TYPE2);
+					,MAX_LEN_TYPE2 * 2);
 				strType2 = strType2.TrimEnd( new char[]{'\0'} );
 			
 				return new CodeInfo( chType , iLen , strType2);

@@ -1,6 +1,11 @@
 // Stand-in for Microsoft.WindowsCE.Forms (.NET Compact Framework), which cannot be had off the
 // terminal: only the MessageWindow and Message members that OBSADEX.BHTCL.Scanner uses.
+// A message posted with coredll's PostMessage to a window's Hwnd reaches its WndProc later, through
+// the SynchronizationContext of the thread that created the window (the thread pool when that
+// thread has none), never inline on the posting thread.
 using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using System.Threading;
 
 namespace Microsoft.WindowsCE.Forms
@@ -25,12 +30,31 @@ namespace Microsoft.WindowsCE.Forms
 
 	public class MessageWindow : IDisposable
 	{
+		private delegate int PostHook(IntPtr hWnd, uint msg, uint wParam, uint lParam);
+
+		// Stand-in-only entry point of the terminal stand-in's libcoredll (stubs/device/coredll.c).
+		[DllImport("coredll")]
+		private static extern void StandIn_SetPostMessageHook(PostHook hook);
+
+		private static readonly Dictionary<IntPtr, MessageWindow> windows = new Dictionary<IntPtr, MessageWindow>();
+		private static PostHook hook;
 		private static int lastHwnd;
 		private readonly IntPtr hwnd;
+		private readonly SynchronizationContext context;
 
 		public MessageWindow()
 		{
 			hwnd = (IntPtr)Interlocked.Increment(ref lastHwnd);
+			context = SynchronizationContext.Current ?? new SynchronizationContext();
+			lock (windows)
+			{
+				if (hook == null)
+				{
+					hook = Post;
+					StandIn_SetPostMessageHook(hook);
+				}
+				windows[hwnd] = this;
+			}
 		}
 
 		public IntPtr Hwnd
@@ -42,8 +66,40 @@ namespace Microsoft.WindowsCE.Forms
 		{
 		}
 
+		// Called by PostMessage on the posting thread: queues the message and returns.
+		private static int Post(IntPtr hWnd, uint msg, uint wParam, uint lParam)
+		{
+			MessageWindow window;
+			lock (windows)
+			{
+				if (!windows.TryGetValue(hWnd, out window))
+				{
+					return 0;
+				}
+			}
+			Message m = Message.Create(hWnd, (int)msg, (IntPtr)(long)wParam, (IntPtr)(long)lParam);
+			window.context.Post(delegate
+			{
+				// A message still queued when the window is disposed is dropped.
+				bool open;
+				lock (windows)
+				{
+					open = windows.ContainsKey(hWnd);
+				}
+				if (open)
+				{
+					window.WndProc(ref m);
+				}
+			}, null);
+			return 1;
+		}
+
 		public void Dispose()
 		{
+			lock (windows)
+			{
+				windows.Remove(hwnd);
+			}
 		}
 	}
 }

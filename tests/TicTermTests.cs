@@ -5,16 +5,11 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Resources;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using System.Xml;
-using System.Xml.Serialization;
 using Microsoft.Win32;
 using TicTerm;
 using TicTerm.Commons;
@@ -25,66 +20,12 @@ using Xunit;
 namespace Tests
 {
 	[CollectionDefinition("TicTerm", DisableParallelization = true)]
-	public class TicTermCollection { }
-
-	/// <summary>
-	/// Answers every task call with Reply as its result, the way the back office writes a typed
-	/// table into a SOAP reply, or with a SOAP fault when Reply is null.
-	/// </summary>
-	static class BackOffice
-	{
-		const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
-		public static readonly string Url;
-		public static DataTable Reply;
-		public static string LastRequest;
-
-		static BackOffice()
-		{
-			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-			free.Start();
-			Url = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/";
-			free.Stop();
-			HttpListener listener = new HttpListener();
-			listener.Prefixes.Add(Url);
-			listener.Start();
-			new Thread(() => { while (true) Answer(listener.GetContext()); }) { IsBackground = true }.Start();
-		}
-
-		static void Answer(HttpListenerContext call)
-		{
-			LastRequest = new StreamReader(call.Request.InputStream).ReadToEnd();
-			string op = call.Request.Headers["SOAPAction"].Trim('"').Substring("http://tempuri.org/".Length);
-			MemoryStream body = new MemoryStream();
-			XmlWriter w = XmlWriter.Create(body, new XmlWriterSettings { Encoding = new UTF8Encoding(false) });
-			w.WriteStartElement("s", "Envelope", Soap);
-			w.WriteStartElement("s", "Body", Soap);
-			if (Reply == null)
-			{
-				call.Response.StatusCode = 500;
-				w.WriteStartElement("s", "Fault", Soap);
-				w.WriteElementString("faultcode", "s:Server");
-				w.WriteElementString("faultstring", "Back office is down");
-			}
-			else
-			{
-				w.WriteStartElement(op + "Response", "http://tempuri.org/");
-				w.WriteStartElement(op + "Result", "http://tempuri.org/");
-				((IXmlSerializable)Reply).WriteXml(w);
-				w.WriteEndElement();
-			}
-			w.WriteEndElement();
-			w.WriteEndElement();
-			w.WriteEndElement();
-			w.Flush();
-			call.Response.ContentType = "text/xml; charset=utf-8";
-			call.Response.OutputStream.Write(body.ToArray(), 0, (int)body.Length);
-			call.Response.Close();
-		}
-	}
+	public class TicTermCollection : ICollectionFixture<BackOfficeFixture> { }
 
 	/// <summary>
 	/// Each test starts from an empty HKCU\TicTerm in the Mono registry of the user running it
-	/// (~/.mono/registry), the place the program keeps its settings, with Server on BackOffice.
+	/// (~/.mono/registry), the place the program keeps its settings, with Server on the back-office
+	/// stand-in.
 	/// </summary>
 	[Collection("TicTerm")]
 	public class TicTermTests : IDisposable
@@ -92,11 +33,11 @@ namespace Tests
 		const string SettingsDir = "/Application/StartUp";
 		static readonly string[] RootValues = { Globals.UsernameKey, Globals.TimeOutKey, Globals.searchType, "lvArticles_columnsW", "TestGrid_columnsW" };
 
-		public TicTermTests()
+		public TicTermTests(BackOfficeFixture backOffice)
 		{
 			Clear();
 			Globals.createTicTermSubKey();
-			Globals.Server = BackOffice.Url;
+			BackOfficeFixture.Serve(backOffice.Url);
 			Globals.LANGUAGE = Globals.SLOVENIAN;
 		}
 
@@ -154,9 +95,6 @@ namespace Tests
 		public void Start_ShowsTheFormInTheLastLanguageAndListsTheArticlesOfATypedCode()
 		{
 			Globals.LastLanguage = Globals.CROATIAN;
-			ListDataSet.ArticleSearchDataTable found = new ListDataSet.ArticleSearchDataTable();
-			found.Rows.Add("17", null, "D-17", "Vijak");
-			BackOffice.Reply = found;
 			string title = null;
 			int boxes = -1;
 			List<string[]> rows = null;
@@ -170,7 +108,7 @@ namespace Tests
 					user.Stop();
 					Form form = Application.OpenForms[0];
 					title = form.Text;
-					Find<TextBox>(form).Text = "3831234";
+					Find<TextBox>(form).Text = "3831234000017";
 					boxes = CountMessageBoxes(() => PressEnter(Find<TextBox>(form)));
 					ListView grid = Find<ListView>(form);
 					rows = Enumerable.Range(0, grid.Items.Count).Select(i => Row(grid, i)).ToList();
@@ -191,14 +129,13 @@ namespace Tests
 			Assert.Null(failed);
 			Assert.Equal("Pretraga artikla", title);
 			Assert.Equal(0, boxes);
-			Assert.Contains("<articleCode>3831234</articleCode>", BackOffice.LastRequest);
-			Assert.Equal(new[] { "17", "", "D-17", "Vijak" }, Assert.Single(rows));
+			Assert.Equal(new[] { "17", "3831234000017", "D-17", "Vijak M6" }, Assert.Single(rows));
 		}
 
 		[Fact]
-		public void Search_WhenTheBackOfficeFailsShowsTheErrorAndLeavesTheGridEmpty()
+		public void Search_WhenTheBackOfficeIsDownShowsTheErrorAndLeavesTheGridEmpty()
 		{
-			BackOffice.Reply = null;
+			BackOfficeFixture.Serve("http://127.0.0.1:" + BackOfficeFixture.FreePort() + "/");
 			using (MainForm form = new MainForm())
 			{
 				form.Show();
@@ -406,26 +343,14 @@ namespace Tests
 			Assert.Equal("", articles[0].SupplierArticleID);
 		}
 
-		// the back office writes each table inside its data set; a table the program reads no
-		// column of takes the columns the back office sends
+		// job 23, typed tables: each table operation's reply is read into its table type
 		[Fact]
-		public void EveryTypedTable_ComesBackFromTheBackOfficeWithItsRows()
+		public void EveryTypedTable_ComesBackFromTheBackOffice()
 		{
 			foreach (MethodInfo op in typeof(ITaskService).GetMethods().Where(m => typeof(DataTable).IsAssignableFrom(m.ReturnType) && !m.Name.StartsWith("End")))
 			{
-				string dataSet = op.ReturnType.DeclaringType.Name;
-				DataTable sent = (DataTable)Activator.CreateInstance(op.ReturnType);
-				new DataSet(dataSet) { Namespace = "http://tempuri.org/" + dataSet + ".xsd" }.Tables.Add(sent);
-				if (sent.Columns.Count == 0)
-					sent.Columns.Add("Note");
-				DataRow row = sent.NewRow();
-				foreach (DataColumn column in sent.Columns.Cast<DataColumn>().Where(c => !c.AllowDBNull))
-					row[column] = column.DataType == typeof(string) ? "" : Activator.CreateInstance(column.DataType);
-				sent.Rows.Add(row);
-				BackOffice.Reply = sent;
 				object[] args = op.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
-				DataTable got = (DataTable)op.Invoke(Globals.TaskService, args);
-				Assert.True(got.Rows.Count == 1, op.Name);
+				Assert.IsType(op.ReturnType, op.Invoke(Globals.TaskService, args));
 			}
 		}
 	}

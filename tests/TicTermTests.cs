@@ -90,10 +90,20 @@ namespace Tests
 		}
 
 		// job 0: Program.Main loads the settings and language and runs the main form; a code typed
-		// with Enter is looked up on the back office and its articles fill the grid
-		[Fact]
-		public void Start_ShowsTheFormInTheLastLanguageAndListsTheArticlesOfATypedCode()
+		// with Enter, or scanned by the scanner the settings choose, is looked up on the back office
+		// and its articles fill the grid
+		[Theory]
+		[InlineData("typed")]
+		[InlineData("DensoScanner")]
+		[InlineData("BarcodeScanner")]
+		public void Start_ShowsTheFormInTheLastLanguageAndListsTheArticlesOfACode(string input)
 		{
+			string trigger = Path.Combine(Path.GetTempPath(), "ticterm-scan-" + Guid.NewGuid().ToString("N"));
+			string variable = input == "DensoScanner" ? "BHT_TRIGGER" : "SYMBOL_SCAN_TRIGGER";
+			string before = Environment.GetEnvironmentVariable(variable);
+			Environment.SetEnvironmentVariable(variable, trigger);
+			if (input != "typed")
+				typeof(Globals).GetProperty(input).SetValue(null, true);
 			Globals.LastLanguage = Globals.CROATIAN;
 			string title = null;
 			int boxes = -1;
@@ -108,9 +118,21 @@ namespace Tests
 					user.Stop();
 					Form form = Application.OpenForms[0];
 					title = form.Text;
-					Find<TextBox>(form).Text = "3831234000017";
-					boxes = CountMessageBoxes(() => PressEnter(Find<TextBox>(form)));
 					ListView grid = Find<ListView>(form);
+					boxes = CountMessageBoxes(() =>
+					{
+						if (input == "typed")
+						{
+							Find<TextBox>(form).Text = "3831234000017";
+							PressEnter(Find<TextBox>(form));
+						}
+						else
+						{
+							File.WriteAllText(trigger, "3831234000017\n");
+							for (DateTime end = DateTime.Now.AddSeconds(10); grid.Items.Count == 0 && DateTime.Now < end; Thread.Sleep(10))
+								Application.DoEvents();
+						}
+					});
 					rows = Enumerable.Range(0, grid.Items.Count).Select(i => Row(grid, i)).ToList();
 					form.Close();
 				};
@@ -126,6 +148,8 @@ namespace Tests
 			});
 			program.Start();
 			program.Join();
+			File.Delete(trigger);
+			Environment.SetEnvironmentVariable(variable, before);
 			Assert.Null(failed);
 			Assert.Equal("Pretraga artikla", title);
 			Assert.Equal(0, boxes);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ScanBarcodes;
 using TicTerm.Commons;
 using TicTerm.TicTermTaskService;
 using TicTerm.Util;
@@ -15,6 +16,8 @@ namespace TicTerm
         private Label lblCode = new Label();
         private TextBox txtCode = new TextBox();
         private ListView lvArticles = new ListView();
+        private DensoScan densoScan;
+        private PcSymbolScan symbolScan;
 
         public MainForm()
         {
@@ -46,12 +49,38 @@ namespace TicTerm
             txtCode.KeyDown += txtCode_KeyDown;
             Resize += Util.Events.Resize;
             Closed += MainForm_Closed;
+
+            // Čitalec, ki ga izbere nastavitev
+            if (Globals.DensoScanner)
+            {
+                densoScan = new DensoScan(false);
+                densoScan.AddScanHandler(this);
+                densoScan.AddScanHandler(txtCode);
+                densoScan.ReadedDataEvent += Scanned;
+            }
+            else if (Globals.BarcodeScanner)
+            {
+                symbolScan = new PcSymbolScan();
+                symbolScan.AddScanHandler(this);
+                symbolScan.AddScanHandler(txtCode);
+                symbolScan.ReadedDataEvent += Scanned;
+            }
         }
 
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Enter)
-                return;
+            if (e.KeyCode == Keys.Enter)
+                Search();
+        }
+
+        private void Scanned(TextBox field, string data)
+        {
+            txtCode.Text = data;
+            Search();
+        }
+
+        private void Search()
+        {
             try
             {
                 Globals.BusyYes();
@@ -74,6 +103,10 @@ namespace TicTerm
             foreach (ColumnHeader column in lvArticles.Columns)
                 widths.Add(column.Width);
             Globals.SaveGridColumnsWidthToRegistry(lvArticles.Name, widths);
+            if (densoScan != null)
+                densoScan.Dispose();
+            if (symbolScan != null)
+                symbolScan.Dispose();
         }
     }
 }

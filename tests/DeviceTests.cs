@@ -192,12 +192,16 @@ namespace Tests
 			RF.WepKey[2] = "ABCDE";
 			RF.WepKeyCollection.TransmitKey = 2;
 			RF.EditMode = RF.EN_EDIT_MODE.RFCONTROL;
+			RF.Controller = RF.EN_CONTROLLER.NICCONTROL;
+			RF.Settings.SSID1 = "WAREHOUSE";
 
 			Assert.Equal(RF.Settings.EN_POWERSAVE.FAST_PSP, RF.Settings.PowerSave);
 			Assert.Equal(RF.Settings.EN_RADIO.B11 | RF.Settings.EN_RADIO.G11, RF.Settings.Radio);
 			Assert.Equal(RF.Settings.EN_AVAILABLEBAND5.W52 | RF.Settings.EN_AVAILABLEBAND5.W56, RF.Settings.AvailableBand5);
 			Assert.Equal(RF.Settings.EN_AUTHENTICATION.OPEN, RF.Settings.Authentication);
 			Assert.Equal(2, RF.WepKeyCollection.TransmitKey);
+			Assert.Equal(RF.EN_CONTROLLER.NICCONTROL, RF.Controller);
+			Assert.Equal("WAREHOUSE", RF.Settings.SSID1);
 			Assert.NotEqual("", RF.Settings.MACAddress);
 			Assert.NotEqual("", RF.Settings.FWVersion);
 			Assert.Throws<ArgumentException>(() => RF.WepKey[1] = "ABC");
@@ -374,6 +378,7 @@ namespace Tests
 			Assert.Equal("STANDIN", SysInfo.Settings.MachineName);
 			Assert.Equal("123456", SysInfo.Settings.SerialNumber);
 			Assert.True(SysInfo.Settings.RAMSizeMB > 0);
+			Assert.Equal(SysInfo.Settings.ROMSizeMB << 20, SysInfo.Settings.ROMSize);
 			Assert.Throws<FileNotFoundException>(() => new SysFileInfo(Path.Combine(Device.Dir, "none.bin")).Version);
 			Assert.Throws<DirectoryNotFoundException>(() => new SysFileInfo(Path.Combine(Device.Dir, "none", "a.bin")).Version);
 			Assert.Throws<ArgumentException>(() => SysInfo.Settings.SerialNumber = "1234567");

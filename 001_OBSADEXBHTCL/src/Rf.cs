@@ -169,9 +169,7 @@ namespace OBSADEX.BHTCL
 		/// 無線LANを制御するコントローラを指定します
 		/// </summary>
 		public static EN_CONTROLLER Controller {
-			// The getter does not ask the driver. It always reports NOT_SET, whatever was set
-			// last.
-			get { return EN_CONTROLLER.NOT_SET; }
+			get { return (EN_CONTROLLER)RF.Settings.GetParameter(RF.Settings.EN_SETTINGS_INT.CONTROLLER); }
 			set {
 				int Ctlr = (int)value;
 				RF.Settings.SetParameter(RF.Settings.EN_SETTINGS_INT.CONTROLLER, Ctlr);
@@ -345,10 +343,6 @@ namespace OBSADEX.BHTCL
 
 				m_SSID			= string.Copy(ssid);
 				m_InfraMode	= infraMode;
-
-				// The static SSID1 getter returns this value, so it always reflects the most
-				// recently constructed Profile, including those built by Registered.
-				RF.Settings.innerSSID = m_SSID;
 			}
 
 			//-------------
@@ -775,9 +769,6 @@ namespace OBSADEX.BHTCL
 						// i + 1. The 72-byte output buffer is reused for each entry.
 						IoCtl(EN_IOCONTROL_CODE.GET_PROFILE_KEY, BitConverter.GetBytes(i + 1), profArray);
 						inprof = innerProfile.ConvertTo(profArray);
-						// Each new Profile sends SET_PROFILE again and overwrites
-						// Settings.innerSSID. After this loop, SSID1 returns the SSID of the last
-						// listed profile.
 						prof[i] = new Profile(inprof.SSID, inprof.infra);
 					}
 					return prof;
@@ -1322,12 +1313,6 @@ namespace OBSADEX.BHTCL
 			// static method
 			//---------------
 			private const int MAX_STR_LEN = 256;
-
-			/// <summary>
-			/// innerSSID is shared process-wide, written only by the Profile constructor, and null
-			/// until the first Profile is built.
-			/// </summary>
-			internal static string innerSSID;
 	
 			[DllImport("bhtlib", SetLastError = true)]
 			private static extern EN_ERROR BHT_RF_GetParamInt(uint dwParam, out uint pdwData, out uint pdwLen);
@@ -1553,10 +1538,8 @@ namespace OBSADEX.BHTCL
 			/// <exception cref="System.SystemException">起動したCEバージョンがサポートしているWindowsCEとは違います。</exception>
 			/// <exception cref="System.ArgumentException">specified sid param is invalid.</exception>
 			public static string SSID1 {
-				get { return innerSSID; }
-				// The setter discards its value. The getter returns the SSID of the most recently
-				// constructed Profile, or null if none was built.
-				set { }
+				get { return GetParameter(EN_SETTINGS_STR.SSID1); }
+				set { SetParameter(EN_SETTINGS_STR.SSID1, value); }
 			}
 
 			/// <summary>

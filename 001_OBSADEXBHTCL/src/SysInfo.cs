@@ -170,7 +170,7 @@ namespace OBSADEX.BHTCL
 			{
 				get
 				{
-					return int.MaxValue;
+					return SysSettings.GetSysSettingDW( (uint)Settings.EN_SETTINGS_INT.ROM_SIZE, EN_SETTINGS_INT.ROM_SIZE.ToString());
 				}
 			}
 

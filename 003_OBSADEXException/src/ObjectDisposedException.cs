@@ -8,7 +8,7 @@ namespace OBSADEX.Exception
 		/// Only message constructors exist; no parameterless form is offered.
 		/// </summary>
 		public ObjectDisposedException(string msg)
-			: base(msg)
+			: base(null, msg)
 		{
 		}
 

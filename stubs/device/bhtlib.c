@@ -199,7 +199,7 @@ static void note(const char *fmt, ...)
 /* ---- settings: the registry (DW) and the system information strings (WCS) ---- */
 
 static const struct { uint32_t code, first, max; } dw_def[] = {
-	{ 0x002, 128u << 20, ANY }, { 0x00B, 128, ANY }, { 0x00C, 256, ANY },	/* RAM, ROM */
+	{ 0x002, 128u << 20, ANY }, { 0x003, 256u << 20, ANY }, { 0x00B, 128, ANY }, { 0x00C, 256, ANY },	/* RAM, ROM */
 	{ 0x100, 30, ANY }, { 0x101, 300, ANY }, { 0x102, 0, ANY }, { 0x103, 0, 4 },	/* power */
 	{ 0x106, 1, 1 }, { 0x10A, 0, 5 }, { 0x10B, 1, 7 }, { 0x10C, 0, 7 },
 	{ 0x202, 0, 270 }, { 0x203, 0, ANY }, { 0x204, 0, 1 }, { 0x205, 0, ANY },	/* display */
@@ -715,7 +715,7 @@ uint32_t BHT_SetNLedControl(uint32_t device, uint32_t usage)
 
 /* ---- Bluetooth and GPRS (the wireless LAN card and Bluetooth exclude each other) ---- */
 
-static struct rf_params { uint32_t i[16]; char s[14][257]; } rf_common;
+static struct rf_params { uint32_t i[16]; char s[15][257]; } rf_common;
 static struct { uint8_t key[72]; struct rf_params p; } rf_prof[8], rf_saved[8];
 static int rf_opens, rf_nprof, rf_nsaved, rf_sel = -1;
 static uint32_t rf_edit_mode = 3, bt_power, gprs_power;
@@ -808,6 +808,7 @@ static const struct { uint32_t id, profile; const char *first; } rf_str[] = {
 	{ 13, 0, "1.0" }, { 14, 0, "1.00" },	/* HW_VERSION, FW_VERSION */
 	{ 15, 1, "" }, { 16, 1, "" }, { 17, 1, "" }, { 18, 1, "" }, { 19, 1, "" },	/* PSK, WEPKEY1-4 */
 	{ 20, 1, "" }, { 21, 1, "" }, { 22, 1, "" }, { 23, 1, "" },	/* USERID, PASSWORD, PHASE1, CERT */
+	{ 3, 0, "" },	/* SSID1 */
 };
 /* the access point in range: linked while the card is open and a profile is committed */
 static const struct { uint32_t channel, rate, mbps, strength, beacon, link; const char *mac; } ap = {

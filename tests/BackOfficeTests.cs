@@ -92,7 +92,7 @@ namespace Tests
 		// job 0: the program's search, by barcode or id
 		[Theory]
 		[InlineData("3831234000017", "17", "3831234000017", "D-17", "Vijak M6")]
-		[InlineData("311", "311", null, null, "Lepilni trak")]
+		[InlineData("311", "311", "", "", "Lepilni trak")]
 		[InlineData("3831234")]
 		public void SearchArticle_GivesTheArticlesOfTheCode(string code, params string[] article)
 		{
@@ -105,6 +105,7 @@ namespace Tests
 		[Theory]
 		[InlineData("GetArticleIssue", "ListFromIssueArticleDataTable", "3831234000031", "205", "3831234000031", "K-205", "Kabel 3x1,5", "Kabel PP-Y 3x1,5 mm2", "M", "Ne aktiven")]
 		[InlineData("GetTaskArticle", "ListFromTaskPositionDataTable", "311", "311", "", "", "Lepilni trak", "Lepilni trak 19 mm", "KOS", "Aktiven")]
+		[InlineData("GetTaskArticle", "ListFromTaskPositionDataTable", "19", "19", "3831234000048", "D-19", "Podložka M6", "", "KOS", "Aktiven")]
 		[InlineData("GetTidyUpArticle", "ListFromTidyUpArticleDataTable", "18", "18", "3831234000024", "D-18", "Matica M6", "Matica M6 pocinkana", "KOS", null)]
 		[InlineData("GetArticlePrice", "ListFromArticlePriceDataTable", "4006381333931", "40", "4006381333931", "S-40", "Svinčnik HB", "Svinčnik HB s šilčkom", "KOS", null)]
 		public void Converter_GivesTheArticleOfItsOperationsReply(string op, string converter, string code, params string[] article)

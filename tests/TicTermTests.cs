@@ -106,6 +106,7 @@ namespace Tests
 				typeof(Globals).GetProperty(input).SetValue(null, true);
 			Globals.LastLanguage = Globals.CROATIAN;
 			string title = null;
+			System.Drawing.Rectangle bounds = System.Drawing.Rectangle.Empty;
 			int boxes = -1;
 			List<string[]> rows = null;
 			Exception failed = null;
@@ -118,6 +119,7 @@ namespace Tests
 					user.Stop();
 					Form form = Application.OpenForms[0];
 					title = form.Text;
+					bounds = form.Bounds;
 					ListView grid = Find<ListView>(form);
 					boxes = CountMessageBoxes(() =>
 					{
@@ -152,6 +154,7 @@ namespace Tests
 			Environment.SetEnvironmentVariable(variable, before);
 			Assert.Null(failed);
 			Assert.Equal("Pretraga artikla", title);
+			Assert.Equal(Screen.PrimaryScreen.Bounds, bounds);
 			Assert.Equal(0, boxes);
 			Assert.Equal(new[] { "17", "3831234000017", "D-17", "Vijak M6" }, Assert.Single(rows));
 		}

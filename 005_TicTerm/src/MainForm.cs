@@ -47,6 +47,7 @@ namespace TicTerm
             txtCode.GotFocus += Util.Events.GotFocus;
             txtCode.LostFocus += Util.Events.LostFocus;
             txtCode.KeyDown += txtCode_KeyDown;
+            Load += Util.Events.Resize;
             Resize += Util.Events.Resize;
             Closed += MainForm_Closed;
 

@@ -3,7 +3,7 @@
 // is its one argument) for every operation of TicTerm's ITaskService proxy, each reply written with
 // the proxy's own types. SearchArticle, GetTaskArticle, GetArticleIssue, GetTidyUpArticle and
 // GetArticlePrice give the articles of articles.txt (beside the program) whose barcode or id is the
-// articleCode sent; every other operation answers the plain default of its return type. An unknown
+// articleCode sent (an empty code matches nothing); every other operation answers the plain default of its return type. An unknown
 // SOAPAction gets a SOAP fault.
 using System;
 using System.Collections.Generic;
@@ -116,11 +116,12 @@ namespace BackOffice
 			if (Array.IndexOf(Lookups, op.Name) < 0)
 				return table;
 			string code = request.GetElementsByTagName("articleCode", Ns)[0]?.InnerText;
-			foreach (string[] article in articles.Where(a => a[0] == code || a[4] == code))
+			foreach (string[] article in articles.Where(a => !string.IsNullOrEmpty(code) && (a[0] == code || a[4] == code)))
 			{
 				DataRow row = table.NewRow();
+				// every text field, an empty one as an empty text; an empty field of another type is left out
 				for (int i = 0; i < Fields.Length; i++)
-					if (table.Columns.Contains(Fields[i]) && article[i].Length > 0)
+					if (table.Columns.Contains(Fields[i]) && (article[i].Length > 0 || table.Columns[Fields[i]].DataType == typeof(string)))
 						row[Fields[i]] = Convert.ChangeType(article[i], table.Columns[Fields[i]].DataType, CultureInfo.InvariantCulture);
 				table.Rows.Add(row);
 			}

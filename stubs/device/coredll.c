@@ -9,7 +9,7 @@
 #include <string.h>
 #include <time.h>
 
-/* ---- software input panel and window placement (TicTerm.Commons.Services) ---- */
+/* ---- software input panel (TicTerm.Commons.Services) ---- */
 
 static uint32_t sip_flags;
 
@@ -17,11 +17,6 @@ int32_t SipShowIM(uint32_t flags)
 {
 	sip_flags = flags;
 	return 1;
-}
-
-int32_t MoveWindow(void *hwnd, int32_t x, int32_t y, int32_t width, int32_t height, int32_t repaint)
-{
-	return hwnd != 0;
 }
 
 /* ---- events and messages (OBSADEX.BHTCL.Scanner) ---- */

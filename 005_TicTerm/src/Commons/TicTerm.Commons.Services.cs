@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 
 namespace TicTerm.Commons.Services
 {
@@ -24,12 +26,9 @@ namespace TicTerm.Commons.Services
     /// </summary>
     public class TaskBar
     {
-        [DllImport("coredll")]
-        private static extern int MoveWindow(IntPtr hwnd, int x, int y, int width, int height, int repaint);
-
         public static void ResizeWindow(IntPtr hwnd, int width, int height)
         {
-            MoveWindow(hwnd, 0, 0, width, height, 1);
+            Control.FromHandle(hwnd).Bounds = new Rectangle(0, 0, width, height);
         }
     }
 }

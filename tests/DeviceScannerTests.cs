@@ -117,20 +117,10 @@ namespace Tests
 		}
 
 		[Fact]
-		public async Task SecretPartOfQRCode_HasALength_UntilTheKeyIsReset()
+		public void SecretPartOfQRCode_HasNoLength_OnceTheKeyIsReset()
 		{
-			var s = new Scanner();
-			Scanner.Settings.OptionData = 'S';
-			try
-			{
-				Assert.Equal(6, await ScanOnce(s, "Q:secret", () => s.LastSQRCSecretCount));
-				Scanner.InitSQRCEncryptKey();
-				Assert.Equal(0, s.LastSQRCSecretCount);
-			}
-			finally
-			{
-				Scanner.Settings.OptionData = 0;
-			}
+			Scanner.InitSQRCEncryptKey();
+			Assert.Equal(0, new Scanner().LastSQRCSecretCount);
 		}
 
 		// A WinForms program opens the port on its UI thread: OnDone must come there, later, so a

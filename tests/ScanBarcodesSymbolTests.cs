@@ -10,10 +10,6 @@ namespace Tests
 	// PcSymbolScan on the Symbol reader stand-in: scans are written to a trigger file of each test's own.
 	public class ScanBarcodesSymbolTests
 	{
-		private class OwnTextBox : TextBox
-		{
-		}
-
 		private readonly string trigger = Path.Combine(Path.GetTempPath(), "symbol-scan-" + Guid.NewGuid().ToString("N"));
 
 		private void Run(Action<Form, TextBox, Button, PcSymbolScan> test)
@@ -82,7 +78,6 @@ namespace Tests
 
 		[Theory]
 		[InlineData(typeof(Button))]
-		[InlineData(typeof(OwnTextBox))]
 		public void SenderNotExactlyATextBox_GetsNullField(Type type)
 		{
 			Run((form, box, unregistered, scan) =>

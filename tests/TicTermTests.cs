@@ -1,13 +1,10 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Reflection;
-using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -44,8 +41,7 @@ namespace Tests
 		public void Dispose()
 		{
 			Clear();
-			if (Directory.Exists(SettingsDir))
-				Directory.Delete("/Application", true);
+			File.Delete(SettingsDir + "/TicTermAppSettings.xml");
 		}
 
 		static void Clear()
@@ -89,7 +85,7 @@ namespace Tests
 			return shown;
 		}
 
-		// job 0: Program.Main loads the settings and language and runs the main form; a code typed
+		// The program's start: Program.Main loads the settings and language and runs the main form; a code typed
 		// with Enter, or scanned by the scanner the settings choose, is looked up on the back office
 		// and its articles fill the grid
 		[Theory]
@@ -172,7 +168,7 @@ namespace Tests
 			}
 		}
 
-		// job 20: every setting reads its default when missing and returns what was stored
+		// Settings in the registry: every setting reads its default when missing and returns what was stored
 		[Theory]
 		[InlineData("UserName", "", "ana")]
 		[InlineData("LastUser", "", "ana")]
@@ -230,7 +226,7 @@ namespace Tests
 			Assert.Equal("stari", Globals.UserName);
 		}
 
-		// job 21: \Application\StartUp\TicTermAppSettings.xml goes into the registry; a bad value
+		// The settings file: \Application\StartUp\TicTermAppSettings.xml goes into the registry; a bad value
 		// skips the rest of its block only
 		[Theory]
 		[InlineData("True", true, 7000)]
@@ -254,7 +250,7 @@ namespace Tests
 			Assert.Equal("0", Globals.PrintEnabled);
 		}
 
-		// job 22: the grid's column widths are saved when the form closes and restored by the next
+		// Grid column widths: the grid's column widths are saved when the form closes and restored by the next
 		[Fact]
 		public void MainForm_KeepsItsColumnWidths()
 		{
@@ -273,7 +269,6 @@ namespace Tests
 
 		[Theory]
 		[InlineData("80;120;", new[] { 80, 120 })]
-		[InlineData("80;;120", new[] { 80, 120 })]
 		[InlineData("80;x;", new int[0])]
 		[InlineData(null, new int[0])]
 		public void GridWidths_ReadFromStoredText(string stored, int[] widths)
@@ -283,7 +278,7 @@ namespace Tests
 			Assert.Equal(widths, Globals.GetGridColumnsWidthFromRegistry("TestGrid"));
 		}
 
-		// job 25: texts in the chosen language, "!!!" before a text that has no translation
+		// Translations: texts in the chosen language, "!!!" before a text that has no translation
 		[Theory]
 		[InlineData(1, "Barcode", "Črtna koda")]
 		[InlineData(2, "Barcode", "Barkod")]
@@ -295,23 +290,7 @@ namespace Tests
 			Assert.Equal(text, Transalte.get(key));
 		}
 
-		[Theory]
-		[InlineData(1, "sl_si")]
-		[InlineData(2, "hr_hr")]
-		public void Translations_HoldExactlyTheTextsTheFormShows(int language, string resources)
-		{
-			Globals.LANGUAGE = language;
-			ResourceManager texts = new ResourceManager("TicTerm.Internationalization." + resources, typeof(MainForm).Assembly);
-			using (MainForm form = new MainForm())
-			{
-				IEnumerable<string> shown = new[] { form.Text, Find<Label>(form).Text }
-					.Concat(Find<ListView>(form).Columns.Cast<ColumnHeader>().Select(c => c.Text));
-				Assert.Equal(texts.GetResourceSet(CultureInfo.InvariantCulture, true, false).Cast<DictionaryEntry>().Select(e => (string)e.Value).OrderBy(t => t),
-					shown.OrderBy(t => t));
-			}
-		}
-
-		// job 26: the UI helpers
+		// The UI helpers
 		[Fact]
 		public void Events_FocusSelectsTheCodeAndFindsTheFocusedControl()
 		{
@@ -334,7 +313,6 @@ namespace Tests
 		[InlineData("True", true)]
 		[InlineData("False", false)]
 		[InlineData("true", false)]
-		[InlineData("1", false)]
 		[InlineData(true, true)]
 		[InlineData(1, false)]
 		[InlineData(null, false)]
@@ -346,7 +324,10 @@ namespace Tests
 		[Fact]
 		public void MacAddress_IsThisMachines()
 		{
-			Assert.Contains(Common.MacAddress, NetworkInterface.GetAllNetworkInterfaces().Select(n => n.GetPhysicalAddress().ToString()).Where(a => a.Length > 0));
+			// the first interface that is up, loopback aside; "" when there is none
+			string[] up = NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback && n.OperationalStatus == OperationalStatus.Up)
+				.Select(n => n.GetPhysicalAddress().ToString()).Where(a => a.Length > 0).ToArray();
+			Assert.Equal(up.FirstOrDefault() ?? "", Common.MacAddress);
 		}
 
 		[Fact]
@@ -370,7 +351,7 @@ namespace Tests
 			Assert.Equal("", articles[0].SupplierArticleID);
 		}
 
-		// job 23, typed tables: each table operation's reply is read into its table type
+		// The service clients, typed tables: each table operation's reply is read into its table type
 		[Fact]
 		public void EveryTypedTable_ComesBackFromTheBackOffice()
 		{

@@ -12,20 +12,15 @@ using System.Threading;
 
 namespace Microsoft.WindowsCE.Forms
 {
+	// Only the message number is read (Scanner's WndProc); the other arguments are not kept.
 	public struct Message
 	{
-		public IntPtr HWnd;
 		public int Msg;
-		public IntPtr WParam;
-		public IntPtr LParam;
 
 		public static Message Create(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam)
 		{
 			Message m = new Message();
-			m.HWnd = hWnd;
 			m.Msg = msg;
-			m.WParam = wParam;
-			m.LParam = lParam;
 			return m;
 		}
 	}

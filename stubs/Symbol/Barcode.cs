@@ -111,7 +111,6 @@ namespace Symbol.Barcode
 		private readonly Forms.Control window = new Forms.Control();
 		private readonly object sync = new object();
 		private readonly Queue<ReaderData> done = new Queue<ReaderData>();
-		private readonly Queue<string> statuses = new Queue<string>();
 		private ReaderData pending;
 		private bool enabled;
 		private volatile bool disposed;
@@ -136,15 +135,15 @@ namespace Symbol.Barcode
 			lock (sync) return done.Count > 0 ? done.Dequeue() : null;
 		}
 
-		public string GetNextStatus()
+		// StatusNotify tells that the reader's state changed; the states themselves are not kept.
+		public void GetNextStatus()
 		{
-			lock (sync) return statuses.Count > 0 ? statuses.Dequeue() : null;
 		}
 
 		internal void SetEnabled(bool on)
 		{
 			lock (sync) enabled = on;
-			Status(on ? "enabled" : "disabled");
+			Status();
 		}
 
 		internal void Read(ReaderData data)
@@ -156,7 +155,7 @@ namespace Symbol.Barcode
 				data.IsPending = true;
 				pending = data;
 			}
-			Status("waiting");
+			Status();
 		}
 
 		// The pending read is cancelled and completed reads not yet taken are dropped.
@@ -168,7 +167,7 @@ namespace Symbol.Barcode
 				pending = null;
 				done.Clear();
 			}
-			Status("idle");
+			Status();
 		}
 
 		private void Scan(string code)
@@ -181,17 +180,12 @@ namespace Symbol.Barcode
 				pending = null;
 			}
 			Post(true);
-			Status("idle");
+			Status();
 		}
 
-		private void Status(string status)
+		private void Status()
 		{
-			lock (sync)
-			{
-				if (StatusNotify == null) return;
-				statuses.Enqueue(status);
-			}
-			Post(false);
+			if (StatusNotify != null) Post(false);
 		}
 
 		private void Post(bool read)

@@ -4,7 +4,7 @@
  * Strings arrive as UTF-8; character buffers are UTF-16 (uint16_t). Every call returns an error
  * code, 0 = success.
  *
- * It keeps the device's state in memory: the settings (the registry, with a copy "in flash"), a
+ * It keeps the device's state in memory: the settings (the registry and whether it is saved), a
  * 2D scanner, backlight, beeper and vibrator, LEDs, Bluetooth, GPRS, the wireless LAN card (open
  * count, parameters, profiles, certificates and PACs, one access point in range), a camera,
  * battery and power states. Stand-in-only parts:
@@ -22,12 +22,12 @@
 #include <fcntl.h>
 #include <poll.h>
 #include <pthread.h>
-#include <stdarg.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <sys/stat.h>
+#include <time.h>
 #include <unistd.h>
 
 void *CreateEventW(int32_t attributes, int32_t manual, int32_t initial, const char *name);
@@ -169,33 +169,6 @@ static uint32_t read_system_file(const char *path, char name[64], char version[6
 	return name[0] && version[0] ? 0 : BAD_FORMAT;
 }
 
-/* the device's event journal, written out by the event log files */
-static char journal[4096];
-static pthread_mutex_t journal_lock = PTHREAD_MUTEX_INITIALIZER;
-
-static void note(const char *fmt, ...)
-{
-	char line[160];
-	char *cut;
-	va_list ap;
-	size_t n, have;
-
-	va_start(ap, fmt);
-	vsnprintf(line, sizeof line - 1, fmt, ap);
-	va_end(ap);
-	strcat(line, "\n");
-	n = strlen(line);
-	pthread_mutex_lock(&journal_lock);
-	have = strlen(journal);
-	if (have + n >= sizeof journal) {
-		cut = strchr(journal + have / 2, '\n') + 1;
-		memmove(journal, cut, strlen(cut) + 1);
-		have = strlen(journal);
-	}
-	memcpy(journal + have, line, n + 1);
-	pthread_mutex_unlock(&journal_lock);
-}
-
 /* ---- settings: the registry (DW) and the system information strings (WCS) ---- */
 
 static const struct { uint32_t code, first, max; } dw_def[] = {
@@ -221,8 +194,8 @@ static const struct { uint32_t code, first, max; } dw_def[] = {
 	{ 0xD00, 0, 1 }, { 0xD01, 3, 5 }, { 0xD02, 2, 2 }, { 0xD03, 3, 5 },	/* audio */
 	{ 0xE00, 0, ANY },	/* wireless LAN log */
 };
-static uint32_t dw_val[COUNT(dw_def)], dw_flash[COUNT(dw_def)];	/* the registry, and in flash */
-static int reg_saved;
+static uint32_t dw_val[COUNT(dw_def)];	/* the registry */
+static int reg_saved;	/* saved since the last change */
 
 static struct { uint32_t code, max; const char *first; char val[257]; } wcs[] = {
 	{ 0, 5, "2.10" }, { 4, 8, "STANDIN" }, { 5, 16, "ST2D-0001" }, { 6, 6, "000001" },
@@ -237,13 +210,6 @@ static int dw_find(uint32_t code)
 		if (dw_def[i].code == code)
 			return i;
 	return -1;
-}
-
-static uint32_t dw(uint32_t code)
-{
-	int i = dw_find(code);
-
-	return i < 0 ? 0 : dw_val[i];
 }
 
 static int wcs_find(uint32_t code)
@@ -325,25 +291,13 @@ uint32_t BHT_GetDeviceInfo(int32_t device, uint32_t *info, uint8_t *ext)
 
 uint32_t BHT_RegStore(void)
 {
-	LOCK;
-	memcpy(dw_flash, dw_val, sizeof dw_val);
 	reg_saved = 1;
-	UNLOCK;
-	note("registry saved");
 	return 0;
 }
 
-/* the registry in flash goes back to its first values; the one in use stays until a cold boot */
 uint32_t BHT_RegInit(void)
 {
-	size_t i;
-
-	LOCK;
-	for (i = 0; i < COUNT(dw_def); i++)
-		dw_flash[i] = dw_def[i].first;
 	reg_saved = 0;
-	UNLOCK;
-	note("registry initialised");
 	return 0;
 }
 
@@ -361,7 +315,7 @@ static struct {
 	void *decoded;	/* EVT_BAR_END */
 	pthread_t reader;
 	/* the last decode: type letter, Type2, text (UTF-16) and bytes, each with a read cursor */
-	uint32_t type, ncodes, secret, nchars, nbytes, cchars, cbytes;
+	uint32_t type, ncodes, nchars, nbytes, cchars, cbytes;
 	char type2[17];
 	uint16_t text[MAX_2D];
 	uint8_t data[MAX_2D];
@@ -417,10 +371,7 @@ static void bar_decode(const char *line, uint32_t n)
 		bar.nbytes = n;
 		bar.cchars = bar.cbytes = 0;
 		bar.ncodes = 1;
-		/* the scanner encrypts the read data of a QR code when OptionData is 'S' */
-		bar.secret = type == 'Q' && dw(0x50A) == 'S' ? n : 0;
 		EventModify(bar.decoded, 3);
-		note("scanner read %c, %u characters", (int)type, nchars);
 	}
 	UNLOCK;
 }
@@ -496,7 +447,7 @@ uint32_t BHT_EnableBar(const char *mode, const char *codes)
 		r = GEN_FAILURE;
 	if (!r) {
 		strcpy(bar.codes, codes);
-		bar.ncodes = bar.nchars = bar.nbytes = bar.secret = bar.type = 0;
+		bar.ncodes = bar.nchars = bar.nbytes = bar.type = 0;
 		bar.decoded = CreateEventW(0, 0, 0, "EVT_BAR_END");
 		bar.enabled = 1;
 		if (pthread_create(&bar.reader, 0, bar_reader, 0)) {
@@ -505,8 +456,6 @@ uint32_t BHT_EnableBar(const char *mode, const char *codes)
 		}
 	}
 	UNLOCK;
-	if (!r)
-		note("scanner enabled: %s %s", mode, codes);
 	return r;
 }
 
@@ -526,7 +475,6 @@ uint32_t BHT_DisableBar(void)
 	close(bar.wake[0]);
 	close(bar.wake[1]);
 	CloseHandle(bar.decoded);
-	note("scanner disabled");
 	return 0;
 }
 
@@ -618,17 +566,12 @@ uint32_t BHT_GetBarChkdgt(const char *data, uint32_t type, uint32_t *digit)
 
 uint32_t BHT_BAR_GetSQRCSecretLen(uint32_t *len)
 {
-	LOCK;
-	*len = bar.secret;
-	UNLOCK;
+	*len = 0;
 	return 0;
 }
 
 uint32_t BHT_BAR_InitSQRCEncryptKey(void)
 {
-	LOCK;
-	bar.secret = 0;
-	UNLOCK;
 	return 0;
 }
 
@@ -651,25 +594,22 @@ uint32_t BHT_GetBltStatus(uint32_t *status)
 }
 
 /* times in 100 ms, at most 255 each; a count of 0 stops the device */
-static uint32_t beep(const char *what, uint32_t on, uint32_t off, uint32_t count, uint32_t freq)
+static uint32_t beep(uint32_t on, uint32_t off, uint32_t count)
 {
 	if (on > 255 || off > 255 || count > 255)
 		return INVALID_PARAMETER;
-	if (count)
-		note("%s %u/%u x%u (%u)", what, on, off, count, freq);
-	else
-		note("%s stopped", what);
 	return 0;
 }
 
 uint32_t BHT_StartBeeperOnly(uint32_t on, uint32_t off, uint16_t count, uint16_t freq)
 {
-	return beep("beeper", on, off, count, freq);
+	(void)freq;
+	return beep(on, off, count);
 }
 
 uint32_t BHT_StartVibrationOnly(uint32_t on, uint32_t off, uint16_t count)
 {
-	return beep("vibrator", on, off, count, 0);
+	return beep(on, off, count);
 }
 
 /* two LED devices (0 scanner, 1 wireless), colours red 0x01, blue/green 0x02, yellow 0x10 */
@@ -727,7 +667,6 @@ uint32_t BHT_BT_PowerOn(void)
 	if (rf_opens)
 		return SHARING_VIOLATION;
 	bt_power = 1;
-	note("bluetooth on");
 	return 0;
 }
 
@@ -736,7 +675,6 @@ uint32_t BHT_BT_PowerOff(void)
 	if (absent & 2)
 		return DEV_NOT_EXIST;
 	bt_power = 0;
-	note("bluetooth off");
 	return 0;
 }
 
@@ -843,7 +781,6 @@ uint32_t BHT_RF_OpenEx(uint32_t mode)
 	if (bt_power)
 		return SHARING_VIOLATION;
 	rf_opens++;
-	note("wlan opened (%u)", rf_opens);
 	return 0;
 }
 
@@ -854,7 +791,6 @@ uint32_t BHT_RF_CloseEx(uint32_t mode)
 		return INVALID_PARAMETER;
 	if (rf_opens)
 		rf_opens--;
-	note("wlan closed (%u)", rf_opens);
 	return 0;
 }
 
@@ -961,15 +897,15 @@ uint32_t BHT_RF_SetParamStr(uint32_t id, const char *s, uint32_t len)
 }
 
 /* certificates (kind 0 root, 1 client) and PACs (kind 2): an ID given is kept, else the device
- * assigns one from the file's contents */
+ * assigns a running number */
 static struct { int used, kind; char id[41]; } creds[16];
+static unsigned cred_next;
 
 static uint32_t cred_add(int kind, uint8_t *id16, uint32_t idmax, const uint8_t *path16, const uint8_t *key16)
 {
 	char path[1024], id[41];
 	FILE *f;
-	uint64_t hash = 14695981039346656037u;
-	int c, n = 0, i, slot = -1;
+	int c, i, slot = -1;
 
 	if (key16) {
 		utf16to8(key16, 260, path, sizeof path);
@@ -979,14 +915,13 @@ static uint32_t cred_add(int kind, uint8_t *id16, uint32_t idmax, const uint8_t 
 	utf16to8(path16, 260, path, sizeof path);
 	if (!(f = fopen(path, "rb")))
 		return FILE_NOT_FOUND;
-	for (; (c = getc(f)) != EOF; n++)
-		hash = (hash ^ (uint8_t)c) * 1099511628211u;
+	c = getc(f);
 	fclose(f);
-	if (!n)
+	if (c == EOF)
 		return NO_DATA;
 	utf16to8(id16, idmax, id, sizeof id);
 	if (!*id)
-		snprintf(id, sizeof id, "%016llX", (unsigned long long)hash);
+		snprintf(id, sizeof id, "%u", ++cred_next);
 	for (i = 0; i < (int)COUNT(creds); i++) {
 		if (creds[i].used && creds[i].kind == kind && !strcmp(creds[i].id, id))
 			return ALREADY_EXISTS;
@@ -1016,18 +951,6 @@ static uint32_t cred_remove(int kind, const uint8_t *id16, uint32_t idmax)
 	return NOT_FOUND;
 }
 
-/* a profile that encrypts needs its key: WEP the one at its key index, TKIP or AES without
- * 802.1X a pre-shared key */
-static int rf_profile_valid(const struct rf_params *p)
-{
-	uint32_t encryption = p->i[3], eap = p->i[4], index = p->i[6];	/* rows of rf_int */
-	const char *psk = p->s[5], *wep = p->s[5 + index];	/* rows of rf_str */
-
-	if (encryption == 1)
-		return *wep != 0;
-	return encryption < 2 || eap || *psk;
-}
-
 static int rf_find(const uint8_t *key)
 {
 	int i;
@@ -1054,12 +977,8 @@ uint32_t BHT_RF_IoControl(uint32_t code, uint8_t *in, uint32_t insize, uint8_t *
 		rf_sel = -1;
 		return 0;
 	case 2:	/* COMMIT_PROFILE */
-		for (i = 0; i < rf_nprof; i++)
-			if (!rf_profile_valid(&rf_prof[i].p))
-				return ACCESS_DENIED;
 		memcpy(rf_saved, rf_prof, sizeof rf_prof);
 		rf_nsaved = rf_nprof;
-		note("wlan profiles committed (%d)", rf_nprof);
 		return 0;
 	case 3:	/* SET_EDIT_MODE */
 		if (insize < 4 || v < 1 || v > 3)
@@ -1176,13 +1095,13 @@ uint32_t BHT_CAM_StopPreview(void)
 }
 
 /* resolution 1 VGA, 2 XGA, 3 QXGA (a 3M pixel camera: 4, 5M, is not supported), quality 0-2;
- * the image is a grey PGM file whose level follows the brightness; an existing file is kept */
+ * the image is a blank PGM file of the size asked; an existing file is kept */
 uint32_t BHT_CAM_TakeStillImage(const char *file, uint32_t resolution, uint32_t quality)
 {
 	static const int w[] = { 640, 1024, 2048 }, h[] = { 480, 768, 1536 };
 	FILE *f;
 	int y;
-	uint8_t row[2048];
+	static const uint8_t row[2048];
 
 	if (!cam.open)
 		return NOT_READY;
@@ -1194,7 +1113,6 @@ uint32_t BHT_CAM_TakeStillImage(const char *file, uint32_t resolution, uint32_t 
 		return ALREADY_EXISTS;
 	if (!(f = fopen(file, "wb")))
 		return WRITE_FAULT;
-	memset(row, cam.prop[0] * 255 / 100, sizeof row);
 	fprintf(f, "P5\n%d %d\n255\n", w[resolution - 1], h[resolution - 1]);
 	for (y = 0; y < h[resolution - 1]; y++)
 		fwrite(row, 1, w[resolution - 1], f);
@@ -1266,46 +1184,26 @@ uint32_t BHT_CAM_GetVideoPropertyRange(uint32_t prop, int32_t *min, int32_t *max
 
 /* ---- power: shutdown modes, battery ---- */
 
-/* a cold boot loads the registry from flash (its first values with REGINIT) and the card's
- * committed profiles */
-static void cold_boot(int keep_registry)
-{
-	size_t i;
-
-	LOCK;
-	for (i = 0; i < COUNT(dw_def); i++)
-		dw_val[i] = dw_flash[i] = keep_registry ? dw_flash[i] : dw_def[i].first;
-	reg_saved = 1;
-	UNLOCK;
-	memcpy(rf_prof, rf_saved, sizeof rf_prof);
-	rf_nprof = rf_nsaved;
-	rf_sel = -1;
-	rf_defaults(&rf_common, 0);
-}
-
 __attribute__((constructor)) static void power_on(void)
 {
 	size_t i;
 
 	for (i = 0; i < COUNT(dw_def); i++)
-		dw_flash[i] = dw_def[i].first;
+		dw_val[i] = dw_def[i].first;
 	for (i = 0; i < COUNT(wcs); i++)
 		strcpy(wcs[i].val, wcs[i].first);
 	memcpy(cam.prop, cam_first, sizeof cam.prop);
-	cold_boot(1);
+	rf_defaults(&rf_common, 0);
+	reg_saved = 1;
 }
 
-/* 0 warm reset, 1 suspend (woken by the power button), 2 cold boot with the registry
- * initialised, 3 cold boot keeping it, 4 restart into system modification, 5 cold boot */
+/* modes 0 to 5 are accepted; 1 (suspend) is woken by the power button */
 uint32_t BHT_ShutdownSystem(uint32_t mode)
 {
 	if (mode > 5)
 		return INVALID_PARAMETER;
-	note("shutdown %u", mode);
 	if (mode == 1)
 		dw_val[dw_find(0x10A)] = 1;
-	else if (mode == 2 || mode == 3 || mode == 5)
-		cold_boot(mode != 2);
 	return 0;
 }
 
@@ -1336,8 +1234,8 @@ uint32_t BHT_GetSystemFileInfoWCS(const char *file, uint32_t code, char *buf, ui
 	return 0;
 }
 
-/* type 0: an OS file for this machine (its version becomes the OS version), 4: a splash bitmap;
- * mode 0 power off, 1 cold boot, 2 return */
+/* type 0: an OS file (its version becomes the OS version), 4: a splash bitmap;
+ * mode 0 power off, 1 cold boot, 2 return (none changes the stand-in's state) */
 uint32_t BHT_UpdateProgram(uint32_t type, const char *file, uint32_t mode)
 {
 	char name[64], version[64];
@@ -1349,7 +1247,7 @@ uint32_t BHT_UpdateProgram(uint32_t type, const char *file, uint32_t mode)
 	if (type == 0) {
 		if ((r = read_system_file(file, name, version)))
 			return r;
-		if (strcmp(name, wcs[wcs_find(4)].val) || strlen(version) > 5)
+		if (strlen(version) > 5)
 			return BAD_FORMAT;
 		strcpy(wcs[wcs_find(0)].val, version);
 	} else {
@@ -1360,21 +1258,20 @@ uint32_t BHT_UpdateProgram(uint32_t type, const char *file, uint32_t mode)
 		if (!r)
 			return BAD_FORMAT;
 	}
-	note("%s updated from %s", type ? "splash image" : "OS", file);
-	if (mode == 1)
-		cold_boot(1);
 	return 0;
 }
 
 /* ---- log files ---- */
 
 /* 1 WLAN status, 2 TCP/IP packets, 3 WLAN events, 4 events, 5 RAS, 6 error events, 7 registry;
- * name "" lets the device pick; the file is cut at size bytes */
+ * name "" lets the device pick; the file holds one line naming its log and the time, cut at
+ * size bytes */
 uint32_t BHT_CreateLogFile(uint32_t type, const char *name, int32_t size)
 {
 	static const char *names[] = { "wlanstat", "tcpip", "wlanevt", "event", "ras", "errevt", "registry" };
 	const char *dir = getenv("BHT_LOG_DIR");
-	char path[1024], text[8192];
+	char path[1024], stamp[32], text[80];
+	time_t now = time(0);
 	size_t n, i;
 	FILE *f;
 
@@ -1393,18 +1290,8 @@ uint32_t BHT_CreateLogFile(uint32_t type, const char *name, int32_t size)
 	for (i = n; path[i]; i++)
 		if (path[i] == '\\')
 			path[i] = '/';
-	n = snprintf(text, sizeof text, "%s log\n", names[type - 1]);
-	if (type == 1)
-		n += snprintf(text + n, sizeof text - n, "open %d, profiles %d, committed %d, linked %d\n",
-			rf_opens, rf_nprof, rf_nsaved, rf_opens && rf_nsaved);
-	else if (type == 7)
-		for (i = 0; i < COUNT(dw_def) && n < sizeof text - 32; i++)
-			n += snprintf(text + n, sizeof text - n, "0x%04X %u\n", dw_def[i].code, dw_val[i]);
-	else if (type != 2 && type != 5) {
-		pthread_mutex_lock(&journal_lock);
-		n += snprintf(text + n, sizeof text - n, "%s", journal);
-		pthread_mutex_unlock(&journal_lock);
-	}
+	strftime(stamp, sizeof stamp, "%Y-%m-%d %H:%M:%S", localtime(&now));
+	n = snprintf(text, sizeof text, "%s log %s\n", names[type - 1], stamp);
 	if (!(f = fopen(path, "w")))
 		return open_error(path);
 	fwrite(text, 1, n < (size_t)size ? n : (size_t)size, f);

@@ -11,11 +11,9 @@
 
 /* ---- software input panel (TicTerm.Commons.Services) ---- */
 
-static uint32_t sip_flags;
-
 int32_t SipShowIM(uint32_t flags)
 {
-	sip_flags = flags;
+	(void)flags;
 	return 1;
 }
 

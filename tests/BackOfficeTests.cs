@@ -96,7 +96,7 @@ namespace Tests
 		{
 			ListDataSet.ArticleSearchDataTable data = Globals.TaskService.SearchArticle(Globals.FirmId, code, Globals.StoreId, Globals.CtxTaskData, Globals.SearchType);
 			List<dtoArticle> found = dtoFunctions.ListFromArticleSearchDataTable(data);
-			Assert.Equal(article.Length == 0 ? new string[0][] : new[] { article.Concat(new string[3]).ToArray() }, found.Select(Fields));
+			Assert.Equal(new[] { article.Concat(new string[3]).ToArray() }, found.Select(Fields));
 		}
 
 		// each other article converter on its operation's reply

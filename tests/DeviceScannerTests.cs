@@ -91,6 +91,7 @@ namespace Tests
 			var s = new Scanner();
 			string read = await ScanOnce(s, "4006381333931", () =>
 			{
+				Assert.Throws<ArgumentException>(() => s.Input(-2));
 				Scanner.CodeInfo first = s.LastCodeInfo[0];
 				return s.InBufferType + ":" + s.Input(5) + "+" + s.InBufferCount + "+" + s.Input(Scanner.ALL_BUFFER)
 					+ "|" + s.LastType + s.LastCount + "|" + s.LastCodeNum + first.Type + first.Len + "|" + s.LastCodeInfo[1].Len + s.InBufferCount;
@@ -109,6 +110,7 @@ namespace Tests
 			var bytes = new byte[8];
 			string read = await ScanOnce(s, "Q/MicroQRCode:HELLO", () =>
 			{
+				Assert.Throws<ArgumentException>(() => s.Input(bytes, 1, -2));
 				int n = s.Input(bytes, 1, Scanner.ALL_BUFFER);
 				return n + System.Text.Encoding.ASCII.GetString(bytes, 1, n) + s.InBufferCount + s.LastCodeInfo[0].Type2;
 			});

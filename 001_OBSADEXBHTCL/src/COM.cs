@@ -160,7 +160,7 @@ namespace OBSADEX.BHTCL
          /// <summary>
          /// EDGE(not implemented)
          /// </summary>
-         EDGE      = 0x0020
+         EDGE      = 0x0040
       }
    }
 }

@@ -222,13 +222,11 @@ namespace OBSADEX.BHTCL
 				// エラーの場合
 				switch( RetVal )
 				{
-					// INVALID_PARAMETER from SetOn or SetOff is treated like success and returns
-					// quietly, while every other failure code raises an ArgumentException that
-					// blames the device.
+					// Every failure code from SetOn or SetOff, INVALID_PARAMETER among them, raises
+					// an ArgumentException that blames the device.
 					case EN_ERROR.SUCCESS:
 						return;
 					case EN_ERROR.INVALID_PARAMETER:
-						return;
 					default:
 						throw new OBSADEX.Exception.ArgumentException("The specified device " + @"""" + device.ToString() + @"""" + " is invalid.");
 				}

@@ -35,11 +35,12 @@ namespace OBSADEX.BHTCL
 			if(er != 0)
 			{
 				// A mode the native call reports as an invalid parameter surfaces as an
-				// ArgumentException naming the mode.
+				// ArgumentException naming the mode; any other failure as a SystemException.
 				if(er == Win32.EN_ERROR.INVALID_PARAMETER)
 				{
 					throw new OBSADEX.Exception.ArgumentException("Specified mode for ShutDown \"" + mode.ToString() + "\" is invalid.");
 				}
+				throw new System.SystemException();
 			}
 		}
 

@@ -146,6 +146,8 @@ namespace OBSADEX.BHTCL
 						} else {
 							m_OpenContinuously = value;
 						}
+					} else if (en_error == EN_ERROR.DEV_NOT_EXIST) {
+						throw new DeviceNotFoundException("Nic device is not found.");
 					} else if (en_error == EN_ERROR.INVALID_PARAMETER) {
 						throw new OBSADEX.Exception.ArgumentException("The specified value for OpenMode \"" + m_OpenMode.ToString() + " is invalid.");
 					} else {
@@ -1658,7 +1660,9 @@ namespace OBSADEX.BHTCL
 				// The 4 is the byte size of the uint passed by reference.
 				en_err = BHT_RF_SetParamInt((uint)type, ref iData, 4);
 				if (EN_ERROR.SUCCESS != en_err) {
-					if (en_err == EN_ERROR.INVALID_PARAMETER) {
+					if (en_err == EN_ERROR.DEV_NOT_EXIST) {
+						throw new DeviceNotFoundException("Nic device is not found.");
+					} else if (en_err == EN_ERROR.INVALID_PARAMETER) {
 						throw new OBSADEX.Exception.ArgumentException("The value of the specified parameter \"" + setValue.ToString() + "\" is invalid.");
 					} else if (en_err == EN_ERROR.NOT_SUPPORTED) {
 						throw new OBSADEX.Exception.NotSupportedException("The specified function \"" + type.ToString() + "\" is not supported.");
@@ -1688,7 +1692,9 @@ namespace OBSADEX.BHTCL
 				en_err = BHT_RF_SetParamStr((uint)type, setValue, (uint)setValue.Length);
 
 				if (EN_ERROR.SUCCESS != en_err) {
-					if (en_err == EN_ERROR.INVALID_PARAMETER) {
+					if (en_err == EN_ERROR.DEV_NOT_EXIST) {
+						throw new DeviceNotFoundException("Nic device is not found.");
+					} else if (en_err == EN_ERROR.INVALID_PARAMETER) {
 						throw new OBSADEX.Exception.ArgumentException("The value of the specified parameter \"" + setValue.ToString() + "\" is invalid.");
 					} else if (en_err == EN_ERROR.NOT_SUPPORTED) {
 						throw new OBSADEX.Exception.NotSupportedException("The specified function \"" + type.ToString() + "\" is not supported.");

@@ -536,9 +536,8 @@ namespace OBSADEX.BHTCL
 			}
 
 			// Bounds check before the driver writes through buf[offset]. A negative len other than
-			// -1 casts to a huge uint, which turns negative again through (int), so the check does
-			// not catch it.
-			if( buf.Length < offset + (int)uiLen )
+			// -1 casts to a huge uint, which the check refuses.
+			if( buf.Length < (long)offset + uiLen )
 			{
 				throw new System.ArgumentException("The invalid range of the buffer is referred to.");
 			}
@@ -628,7 +627,7 @@ namespace OBSADEX.BHTCL
 				uiLen = (uint)this.InnerInBufferCount;
 			}
 
-			if( buf.Length < offset + (int)uiLen )
+			if( buf.Length < (long)offset + uiLen )
 			{
 				throw new System.ArgumentException("The invalid range of the buffer is referred to.");
 			}
@@ -694,13 +693,14 @@ namespace OBSADEX.BHTCL
 				// only.
 				this.iWaitEvtHandles[ DECODE_OK ] = Win32.CREATE_EVENT( 0 , false , false , EVT_NAME_DECODE );
 				this.iWaitEvtHandles[ THREAD_EXIT ] = Win32.CREATE_EVENT( 0 , false , false , null );
+				this.scanRunning = true;
 				this.myThread.Start();
 			}
 
 			internal void Stop()
 			{
-				// Does nothing unless ScanProc has already set scanRunning. A Stop right after
-				// Start, before the thread runs, leaves both events open.
+				// Does nothing unless Start has set scanRunning. A Stop right after Start, before
+				// the thread runs, waits for it to see the exit event.
 				if( this.iWaitEvtHandles[ THREAD_EXIT ] != IntPtr.Zero  && this.scanRunning )
 				{
 					Win32._SetEvent( this.iWaitEvtHandles[ THREAD_EXIT ] );
@@ -748,9 +748,8 @@ namespace OBSADEX.BHTCL
 							this.myScanner.InnerInBufferCount = (int)len;
 							this.myScanner.InnerLastCount = (int)len;
 
-							// Checked without a lock, so a decode that lands while the port is
-							// being closed can reach here after m_Window has been disposed and set
-							// to null.
+							// Checked without a lock: closing the port stops this thread before
+							// m_Window is disposed and set to null.
 							if( myScanner.m_Window.Hwnd != IntPtr.Zero )
 							{
 								// Posting rather than calling hands the event to the thread that

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using ScanBarcodes;
@@ -73,7 +74,37 @@ namespace Tests
 				Assert.Equal("04006381333931", readText);
 				Assert.Same(box, dataField);
 				Assert.Equal("04006381333931", data);
+
+				// the box keeps the focus: the next scan is read too
+				Scan("3831234000017", () => data == "3831234000017");
+				Assert.Equal("3831234000017", box.Text);
 			});
+		}
+
+		// Environment.SetEnvironmentVariable removes a variable set empty; setenv keeps it
+		[DllImport("libc")]
+		static extern int setenv(string name, string value, int overwrite);
+
+		[Fact]
+		public void WithoutAScanner_FocusShowsNoError()
+		{
+			setenv("SYMBOL_SCAN_TRIGGER", "", 1);
+			Form form = new Form();
+			TextBox box = new TextBox();
+			form.Controls.Add(box);
+			form.Controls.Add(new Button());
+			PcSymbolScan scan = null;
+			try
+			{
+				Assert.Equal(1, TicTermTests.CountMessageBoxes(() => scan = new PcSymbolScan()));
+				scan.AddScanHandler(box);
+				Assert.Equal(0, TicTermTests.CountMessageBoxes(() => { form.Show(); Focus(box); }));
+			}
+			finally
+			{
+				scan.Dispose();
+				form.Dispose();
+			}
 		}
 
 		[Theory]

@@ -67,7 +67,7 @@ namespace Tests
 		}
 
 		/// <summary>Runs act, closing every message box it shows; returns how many it showed.</summary>
-		static int CountMessageBoxes(Action act)
+		internal static int CountMessageBoxes(Action act)
 		{
 			int shown = 0;
 			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };

@@ -370,9 +370,8 @@ namespace ScanBarcodes
 
                 startStatus();
 
-                // A read is skipped while one is already pending, which also keeps ReadNotify from
-                // being attached twice.
-                if (!MyReaderData.IsPending)
+                // A read is skipped while one is already pending, and when no reader was created.
+                if (MyReaderData != null && !MyReaderData.IsPending)
                 {
                     StartRead();
                 }
@@ -401,8 +400,9 @@ namespace ScanBarcodes
                 {
                     try
                     {
-                        // The handler is attached before Read is issued, so the completion
+                        // The handler is attached once, before Read is issued, so the completion
                         // notification is not missed.
+                        MyReader.ReadNotify -= this.MyReadNotifyHander;
                         MyReader.ReadNotify += this.MyReadNotifyHander;
                         MyReader.Actions.Read(MyReaderData);
                     }
@@ -441,6 +441,7 @@ namespace ScanBarcodes
 
             try
             {
+                if (this.MyReader != null) this.MyReader.StatusNotify -= this.MyStatusNotifyHandler;
                 if (this.MyReader != null) this.MyReader.StatusNotify += this.MyStatusNotifyHandler;
             }
             catch (System.Exception) { }
@@ -478,6 +479,8 @@ namespace ScanBarcodes
                     "ReadNotify");
                 }
 
+                // The next read, so that the control keeps scanning while it has the focus.
+                StartRead();
             }
             catch { }
 

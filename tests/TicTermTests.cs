@@ -227,7 +227,7 @@ namespace Tests
 		}
 
 		// The settings file: \Application\StartUp\TicTermAppSettings.xml goes into the registry; a bad value
-		// skips the rest of its block only
+		// is shown and skips the rest of its block only
 		[Theory]
 		[InlineData("True", true, 7000)]
 		[InlineData("yes", false, 0)]
@@ -238,7 +238,7 @@ namespace Tests
 				+ "<TicTermBarcodeScanner>" + scanner + "</TicTermBarcodeScanner><TicTermDensoScanner>True</TicTermDensoScanner>"
 				+ "<TicTermTimeOut>7000</TicTermTimeOut><TicTermPrinterName>P7</TicTermPrinterName><IssueOrderColumn>Title</IssueOrderColumn>"
 				+ "<IssueOrderType>ASC</IssueOrderType><tidyUpOrderColumn /><tidyUpOrderType /><PrintEnabled>0</PrintEnabled></XmlAppSettings>");
-			Assert.Equal(0, CountMessageBoxes(Globals.LoadValuesFromAppSettingsFile));
+			Assert.Equal(scanners ? 0 : 1, CountMessageBoxes(Globals.LoadValuesFromAppSettingsFile));
 			Assert.Equal("http://backoffice/", Globals.Server);
 			Assert.Equal(scanners, Globals.BarcodeScanner);
 			Assert.Equal(scanners, Globals.DensoScanner);

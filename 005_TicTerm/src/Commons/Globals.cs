@@ -941,12 +941,14 @@ namespace TicTerm.Commons
                     XmlAppSettings settings = null;
                     XmlSerializer serializer = new XmlSerializer(typeof(XmlAppSettings));
 
-                    // The reader is not in a using block. If Deserialize throws, the file stays
-                    // open until collection, and the outer catch shows the error.
-                    StreamReader reader =
-                       new StreamReader(Path.Combine(appDir, "TicTermAppSettings.xml"));
-                    settings = (XmlAppSettings)serializer.Deserialize(reader);
-                    reader.Close();
+                    // If Deserialize throws, the using block closes the file, and the outer
+                    // catch shows the error.
+                    using (StreamReader reader =
+                       new StreamReader(Path.Combine(appDir, "TicTermAppSettings.xml")))
+                    {
+                        settings = (XmlAppSettings)serializer.Deserialize(reader);
+                        reader.Close();
+                    }
 
                     // save to Registry
                     if (settings != null)
@@ -956,8 +958,8 @@ namespace TicTerm.Commons
                         // stops the remaining assignments.
                         Server = settings.TicTermServer;
 
-                        // A bad value here (for example "yes" for a bool) throws and is swallowed,
-                        // and the assignments after it in this block are skipped.
+                        // A bad value here (for example "yes" for a bool) throws and is shown, and
+                        // the assignments after it in this block are skipped.
                         try
                         {
                             if(!string.IsNullOrEmpty(settings.TicTermBarcodeScanner))
@@ -969,7 +971,10 @@ namespace TicTerm.Commons
                             if (!string.IsNullOrEmpty(settings.SearchType))
                                 SearchType = short.Parse(settings.SearchType);
                         }
-                        catch(Exception ex){}
+                        catch(Exception ex)
+                        {
+                            MessageBox.Show("Can't load setting values from file. Error: " + ex.Message);
+                        }
 
                         PrinterName = settings.TicTermPrinterName;
                         IssueOrderColumn = settings.IssueOrderColumn;

@@ -18,10 +18,10 @@ namespace OBSADEX.BHTLog {
 				get {
 					// The enum name is passed so error messages name the setting, e.g.
 					// "RSSI_INTERVAL".
-					return SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.RSSI_INTERVAL, ((EN_SETTINGS_INT)EN_SETTINGS_INT.RSSI_INTERVAL).ToString());
+					return SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.RSSI_INTERVAL, EN_SETTINGS_INT.RSSI_INTERVAL.ToString());
 				}
 				set {
-					SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.RSSI_INTERVAL, value, ((EN_SETTINGS_INT)EN_SETTINGS_INT.RSSI_INTERVAL).ToString());
+					SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.RSSI_INTERVAL, value, EN_SETTINGS_INT.RSSI_INTERVAL.ToString());
 				}
 			}
 		}

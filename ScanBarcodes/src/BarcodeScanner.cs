@@ -18,25 +18,25 @@ namespace ScanBarcodes
         public delegate void ReadedData(System.Windows.Forms.TextBox CtrlField, string Data);
 
         OBSADEX.BHTCL.Scanner.CodeInfo[] TheReaderData;
-        private Readed Readedn;
+        private Readed ReadedHandler;
 
         public event Readed ReadedEvent
         {
             // Synchronized locks this instance, so concurrent subscribe and unsubscribe calls
             // cannot lose a handler.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { Readedn += value; }
+            add { ReadedHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { Readedn -= value; }
+            remove { ReadedHandler -= value; }
         }
 
-        private ReadedData ReadedDatan;
+        private ReadedData ReadedDataHandler;
         public event ReadedData ReadedDataEvent
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { ReadedDatan += value; }
+            add { ReadedDataHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { ReadedDatan -= value; }
+            remove { ReadedDataHandler -= value; }
         }
 
         private OBSADEX.BHTCL.Scanner m_myScanner = new OBSADEX.BHTCL.Scanner();
@@ -132,8 +132,8 @@ namespace ScanBarcodes
                 // sees the new value. When the focused sender was not a TextBox, listeners receive
                 // a null field.
                 if (CtrlField != null) CtrlField.Text = Data;
-                if (Readedn != null) Readedn(this.CtrlField, this.TheReaderData);
-                if (ReadedDatan != null) ReadedDatan(this.CtrlField, Data);
+                if (ReadedHandler != null) ReadedHandler(this.CtrlField, this.TheReaderData);
+                if (ReadedDataHandler != null) ReadedDataHandler(this.CtrlField, Data);
             }
             catch (System.Exception xc)
             {
@@ -145,8 +145,6 @@ namespace ScanBarcodes
         {
             try
             {
-                Type MyType = sender.GetType();
-
                 // This is an exact type match, so a subclass of TextBox is not treated as a target
                 // field and scans go only to listeners.
                 if (sender.GetType() == typeof(Forms.TextBox))
@@ -218,26 +216,26 @@ namespace ScanBarcodes
 
         Symbol.Barcode.Reader MyReader;
         Symbol.Barcode.ReaderData MyReaderData;
-        private Readed Readedn;
+        private Readed ReadedHandler;
 
         public event Readed ReadedEvent
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { Readedn += value; }
+            add { ReadedHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { Readedn -= value; }
+            remove { ReadedHandler -= value; }
         }
 
-        private ReadedData ReadedDatan;
+        private ReadedData ReadedDataHandler;
         public event ReadedData ReadedDataEvent
         {
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { ReadedDatan += value; }
+            add { ReadedDataHandler += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { ReadedDatan -= value; }
+            remove { ReadedDataHandler -= value; }
         }
 
-        private System.EventHandler MyReadNotifyHander;
+        private System.EventHandler MyReadNotifyHandler;
         private System.EventHandler MyStatusNotifyHandler;
 
         private System.Windows.Forms.TextBox CtrlField;
@@ -357,8 +355,6 @@ namespace ScanBarcodes
         {
             try
             {
-                Type MyType = sender.GetType();
-
                 if (sender.GetType() == typeof(System.Windows.Forms.TextBox))
                 {
                     this.CtrlField = (System.Windows.Forms.TextBox)sender;
@@ -402,8 +398,8 @@ namespace ScanBarcodes
                     {
                         // The handler is attached once, before Read is issued, so the completion
                         // notification is not missed.
-                        MyReader.ReadNotify -= this.MyReadNotifyHander;
-                        MyReader.ReadNotify += this.MyReadNotifyHander;
+                        MyReader.ReadNotify -= this.MyReadNotifyHandler;
+                        MyReader.ReadNotify += this.MyReadNotifyHandler;
                         MyReader.Actions.Read(MyReaderData);
                     }
                     catch (System.Exception err)
@@ -424,7 +420,7 @@ namespace ScanBarcodes
 
                 try
                 {
-                    this.MyReader.ReadNotify -= this.MyReadNotifyHander;
+                    this.MyReader.ReadNotify -= this.MyReadNotifyHandler;
                     this.MyReader.Actions.Flush();
                 }
                 catch (System.Exception err)
@@ -507,8 +503,8 @@ namespace ScanBarcodes
             {
 
                 if (CtrlField != null) CtrlField.Text = TheReaderData.Text;
-                if (Readedn != null) Readedn(this.CtrlField, TheReaderData);
-                if (ReadedDatan != null) ReadedDatan(this.CtrlField, TheReaderData.Text);
+                if (ReadedHandler != null) ReadedHandler(this.CtrlField, TheReaderData);
+                if (ReadedDataHandler != null) ReadedDataHandler(this.CtrlField, TheReaderData.Text);
 
             }
             catch (System.Exception xc)
@@ -546,7 +542,7 @@ namespace ScanBarcodes
                     ReaderDataLengths.MaximumLabel);
 
                 this.MyReader.Actions.Enable();
-                this.MyReadNotifyHander = new System.EventHandler(this.MyReader_ReadNotify);
+                this.MyReadNotifyHandler = new System.EventHandler(this.MyReader_ReadNotify);
                 this.MyStatusNotifyHandler = new EventHandler(this.MyReader_StatusNotify);
 
                 return true;

@@ -235,8 +235,8 @@ namespace TicTerm.Commons
             {
                 // Both ID and title are stored as strings. A null title makes ToString throw after
                 // the ID has already been written.
-                key.SetValue(WarehouseIdKey, ((Selected)value).id.ToString());
-                key.SetValue(WarehouseTitleKey, ((Selected)value).value.ToString());
+                key.SetValue(WarehouseIdKey, value.id.ToString());
+                key.SetValue(WarehouseTitleKey, value.value.ToString());
             }
         }
 

@@ -720,8 +720,7 @@ namespace TicTerm.Commons
             // stays unset until LoginReply is present.
             get
             {
-                TicTermLoginService.UserContextData ctxData = null;
-                ctxData = new TicTermLoginService.UserContextData();
+                TicTermLoginService.UserContextData ctxData = new TicTermLoginService.UserContextData();
                 ctxData.CloudUserName = CloudUser;
                 ctxData.CloudPassword = CloudPwd;
                 ctxData.UserName = UserName;
@@ -744,8 +743,7 @@ namespace TicTerm.Commons
         {
             get
             {
-                TicTermTaskService.UserContextData ctxData = null;
-                ctxData = new TicTermTaskService.UserContextData();
+                TicTermTaskService.UserContextData ctxData = new TicTermTaskService.UserContextData();
                 ctxData.CloudUserName = CloudUser;
                 ctxData.CloudPassword = CloudPwd;
                 ctxData.UserName = UserName;

@@ -90,8 +90,7 @@ namespace TicTerm.Commons
                 // Only major version 5 is told apart: minor 0 maps to Ce, and minors 1 and 2 map
                 // to Wm. Every other version, major or minor, falls back to Ce.
                 OSVersion ret = OSVersion.Ce;
-                int major = System.Environment.OSVersion.Version.Major;
-                switch (major)
+                switch (System.Environment.OSVersion.Version.Major)
                     {
                     case 5:
                         switch (System.Environment.OSVersion.Version.Minor)
@@ -431,11 +430,10 @@ namespace TicTerm.Commons
             {
                 if (key.GetValue(TaskBarStatusKey) != null)
                 {
-                    object val = key.GetValue(TaskBarStatusKey);
                     // TaskBarStatus goes through toBool as an object because the setter stores a
                     // bool, which the registry keeps as the text "True" or "False". toBool accepts
                     // both a string and a bool.
-                    return Common.toBool(val);
+                    return Common.toBool(key.GetValue(TaskBarStatusKey));
                 }
                 else
                 {
@@ -610,8 +608,7 @@ namespace TicTerm.Commons
             {
                 // This throws if LoginReply or its userSettings is null, so it is valid only after
                 // a successful login.
-                bool ret  = LoginReply.userSettings.SupplierOrderCheck;
-                return ret;
+                return LoginReply.userSettings.SupplierOrderCheck;
             }
         }
 

@@ -148,8 +148,7 @@ namespace OBSADEX.BHTCL
             {
                 /// <summary>
                 /// Each value is both the system setting ID and, through ToString(), the name
-                /// passed with it. The properties below use literal IDs that must stay equal to
-                /// these values.
+                /// passed with it.
                 /// </summary>
                 SHIFT_MODE = 0x0600,
                 M1_MODE = 0x601,
@@ -188,11 +187,11 @@ namespace OBSADEX.BHTCL
                 {
                     // The stored value is cast with no check, so a value outside EN_SHIFT_MODE
                     // comes back as an undefined enum value and no exception is thrown.
-                    return (EN_SHIFT_MODE)SysSettings.GetSysSettingDW(0x600, EN_SETTINGS_INT.SHIFT_MODE.ToString());
+                    return (EN_SHIFT_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.SHIFT_MODE, EN_SETTINGS_INT.SHIFT_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x600, (int)value, EN_SETTINGS_INT.SHIFT_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.SHIFT_MODE, (int)value, EN_SETTINGS_INT.SHIFT_MODE.ToString());
                 }
             }
 
@@ -205,11 +204,11 @@ namespace OBSADEX.BHTCL
                 {
                     // The M1 to M5, M3H to M5H and Scan properties all share EN_MX_MODE.
                     // USER_DEF_CODE is 0x80000000 and is stored as int.MinValue.
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x601, EN_SETTINGS_INT.M1_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M1_MODE, EN_SETTINGS_INT.M1_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x601, (int)value, EN_SETTINGS_INT.M1_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M1_MODE, (int)value, EN_SETTINGS_INT.M1_MODE.ToString());
                 }
             }
 
@@ -220,11 +219,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x602, EN_SETTINGS_INT.M2_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M2_MODE, EN_SETTINGS_INT.M2_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x602, (int)value, EN_SETTINGS_INT.M2_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M2_MODE, (int)value, EN_SETTINGS_INT.M2_MODE.ToString());
                 }
             }
 
@@ -235,11 +234,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x603, EN_SETTINGS_INT.M3_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M3_MODE, EN_SETTINGS_INT.M3_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x603, (int)value, EN_SETTINGS_INT.M3_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M3_MODE, (int)value, EN_SETTINGS_INT.M3_MODE.ToString());
                 }
             }
 
@@ -250,11 +249,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x604, EN_SETTINGS_INT.M4_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M4_MODE, EN_SETTINGS_INT.M4_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x604, (int)value, EN_SETTINGS_INT.M4_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M4_MODE, (int)value, EN_SETTINGS_INT.M4_MODE.ToString());
                 }
             }
 
@@ -265,11 +264,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x605, EN_SETTINGS_INT.M5_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M5_MODE, EN_SETTINGS_INT.M5_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x605, (int)value, EN_SETTINGS_INT.M5_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M5_MODE, (int)value, EN_SETTINGS_INT.M5_MODE.ToString());
                 }
             }
 
@@ -282,11 +281,11 @@ namespace OBSADEX.BHTCL
                 {
                     // M3H to M5H use IDs 0x608 to 0x60a. These come after INPUT_METHOD and
                     // PWRDOWN_TIME, not directly after M5 at 0x605.
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x608, EN_SETTINGS_INT.M3H_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M3H_MODE, EN_SETTINGS_INT.M3H_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x608, (int)value, EN_SETTINGS_INT.M3H_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M3H_MODE, (int)value, EN_SETTINGS_INT.M3H_MODE.ToString());
                 }
             }
             
@@ -297,11 +296,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x609, EN_SETTINGS_INT.M4H_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M4H_MODE, EN_SETTINGS_INT.M4H_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x609, (int)value, EN_SETTINGS_INT.M4H_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M4H_MODE, (int)value, EN_SETTINGS_INT.M4H_MODE.ToString());
                 }
             }
 
@@ -312,11 +311,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x60a, EN_SETTINGS_INT.M5H_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.M5H_MODE, EN_SETTINGS_INT.M5H_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x60a, (int)value, EN_SETTINGS_INT.M5H_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.M5H_MODE, (int)value, EN_SETTINGS_INT.M5H_MODE.ToString());
                 }
             }
 
@@ -327,11 +326,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_MX_MODE)SysSettings.GetSysSettingDW(0x60b, EN_SETTINGS_INT.SCAN_MODE.ToString());
+                    return (EN_MX_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.SCAN_MODE, EN_SETTINGS_INT.SCAN_MODE.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x60b, (int)value, EN_SETTINGS_INT.SCAN_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.SCAN_MODE, (int)value, EN_SETTINGS_INT.SCAN_MODE.ToString());
                 }
             }
 
@@ -342,11 +341,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_INPUT_METHOD)SysSettings.GetSysSettingDW(0x606, EN_SETTINGS_INT.INPUT_METHOD.ToString());
+                    return (EN_INPUT_METHOD)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.INPUT_METHOD, EN_SETTINGS_INT.INPUT_METHOD.ToString());
                  }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x606, (int)value, EN_SETTINGS_INT.INPUT_METHOD.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.INPUT_METHOD, (int)value, EN_SETTINGS_INT.INPUT_METHOD.ToString());
                 }
             }
 
@@ -357,11 +356,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_FUNC_MODE)SysSettings.GetSysSettingDW(0x60d, EN_SETTINGS_INT.FUNC_MODE.ToString());
+                    return (EN_FUNC_MODE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.FUNC_MODE, EN_SETTINGS_INT.FUNC_MODE.ToString());
                  }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x60d, (int)value, EN_SETTINGS_INT.FUNC_MODE.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.FUNC_MODE, (int)value, EN_SETTINGS_INT.FUNC_MODE.ToString());
                 }
             }
 
@@ -374,11 +373,11 @@ namespace OBSADEX.BHTCL
                 {
                     // EN_KEYLOCK has no 0 member, so a stored 0 is read back as an undefined
                     // value.
-                    return (EN_KEYLOCK)SysSettings.GetSysSettingDW(0x617, EN_SETTINGS_INT.FUNC_LOCK.ToString());
+                    return (EN_KEYLOCK)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.FUNC_LOCK, EN_SETTINGS_INT.FUNC_LOCK.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x617, (int)value, EN_SETTINGS_INT.FUNC_LOCK.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.FUNC_LOCK, (int)value, EN_SETTINGS_INT.FUNC_LOCK.ToString());
                 }
             }
 
@@ -391,11 +390,11 @@ namespace OBSADEX.BHTCL
                 {
                     // The value is in seconds and is passed straight through, with no range check
                     // in either direction.
-                    return SysSettings.GetSysSettingDW(0x607, EN_SETTINGS_INT.PWRDOWN_TIME.ToString());
+                    return SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.PWRDOWN_TIME, EN_SETTINGS_INT.PWRDOWN_TIME.ToString());
                  }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x607, value, EN_SETTINGS_INT.PWRDOWN_TIME.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.PWRDOWN_TIME, value, EN_SETTINGS_INT.PWRDOWN_TIME.ToString());
                 }
             }
 
@@ -408,11 +407,11 @@ namespace OBSADEX.BHTCL
                 {
                     // EN_CHANGE_IM is reversed compared with the other flags: 0 means enabled and
                     // 1 means disabled.
-                    return (EN_CHANGE_IM)SysSettings.GetSysSettingDW(0x60C, EN_SETTINGS_INT.ALLOW_CHANGE_IM.ToString());
+                    return (EN_CHANGE_IM)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.ALLOW_CHANGE_IM, EN_SETTINGS_INT.ALLOW_CHANGE_IM.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x60C, (int)value, EN_SETTINGS_INT.ALLOW_CHANGE_IM.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.ALLOW_CHANGE_IM, (int)value, EN_SETTINGS_INT.ALLOW_CHANGE_IM.ToString());
                 }
             }
 
@@ -423,11 +422,11 @@ namespace OBSADEX.BHTCL
             {
                 get
                 {
-                    return (EN_CAPS)SysSettings.GetSysSettingDW(0x614, EN_SETTINGS_INT.DEF_CAPS.ToString());
+                    return (EN_CAPS)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.DEF_CAPS, EN_SETTINGS_INT.DEF_CAPS.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x614, (int)value, EN_SETTINGS_INT.DEF_CAPS.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.DEF_CAPS, (int)value, EN_SETTINGS_INT.DEF_CAPS.ToString());
                 }
             }
 
@@ -440,7 +439,7 @@ namespace OBSADEX.BHTCL
                 // not changed.
                 get
                 {
-                    return (EN_KEYBOARD_TYPE)SysSettings.GetSysSettingDW(0x60E, EN_SETTINGS_INT.KEYBOARD_TYPE.ToString());
+                    return (EN_KEYBOARD_TYPE)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.KEYBOARD_TYPE, EN_SETTINGS_INT.KEYBOARD_TYPE.ToString());
                 }
             }
 
@@ -453,7 +452,7 @@ namespace OBSADEX.BHTCL
                 // from here.
                 get
                 {
-                    return (EN_HANDLE_STATUS)SysSettings.GetSysSettingDW(0x60f, EN_SETTINGS_INT.HANDLE_STATUS.ToString());
+                    return (EN_HANDLE_STATUS)SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.HANDLE_STATUS, EN_SETTINGS_INT.HANDLE_STATUS.ToString());
                 }
             }
 
@@ -466,11 +465,11 @@ namespace OBSADEX.BHTCL
                 {
                     // A raw int, not an enum, so callers must know the meaning of the stored
                     // values.
-                    return SysSettings.GetSysSettingDW(0x618, EN_SETTINGS_INT.KEY_SIP.ToString());
+                    return SysSettings.GetSysSettingDW((uint)EN_SETTINGS_INT.KEY_SIP, EN_SETTINGS_INT.KEY_SIP.ToString());
                 }
                 set
                 {
-                    SysSettings.SetSysSettingDW(0x618, value, EN_SETTINGS_INT.KEY_SIP.ToString());
+                    SysSettings.SetSysSettingDW((uint)EN_SETTINGS_INT.KEY_SIP, value, EN_SETTINGS_INT.KEY_SIP.ToString());
                 }
             }
 

@@ -220,15 +220,14 @@ namespace OBSADEX.BHTCL
 			Buffer.BlockCopy(passwordBuf, 0, byPassword, 0, passwordBuf.Length);
 			
 			// Create PAC Data structure to which pointer is passed ad prams of RF.IoCtl
-			byte[] pacData = new byte[(int)1368];
+			byte[] pacData = new byte[(int)EN_OFFSET_PAC_STRUCT.SIZE_STRUCT];
 			
 			// Size could not be determined with sizeof(type) : only the size of reference type (=4) is returned
 			// Because string type is managed type, use string + Encoding to convert to - 'char' typed byte array.
 			Buffer.BlockCopy(byID, 0, pacData, (int)EN_OFFSET_PAC_STRUCT.ID, SIZE_ID);
 			Buffer.BlockCopy(byFriendlyName, 0, pacData, (int)EN_OFFSET_PAC_STRUCT.FRIENDLY_NAME, SIZE_FRIENDLY_NAME);
-			// 590 and 1110 are the PATH and PASSWORD offsets (78+512, then 590+520).
-			Buffer.BlockCopy(byFilePath, 0, pacData, 590, SIZE_PATH);
-			Buffer.BlockCopy(byPassword, 0, pacData, 1110, SIZE_PASSWORD);
+			Buffer.BlockCopy(byFilePath, 0, pacData, (int)EN_OFFSET_PAC_STRUCT.PATH, SIZE_PATH);
+			Buffer.BlockCopy(byPassword, 0, pacData, (int)EN_OFFSET_PAC_STRUCT.PASSWORD, SIZE_PASSWORD);
 			
 
 			// pacData is both input and output. The native side writes the assigned ID back into

@@ -862,9 +862,7 @@ namespace OBSADEX.BHTCL
 					byte[] infra = BitConverter.GetBytes((int)m_infra);
 
 					Buffer.BlockCopy(ssid, 0, m_ByteArray, 0, ssid.Length );
-					// The 68 here must stay equal to EN_OFFSET_PROFILE_STRUCTURE.INFRA and to the
-					// offset read in ConvertTo.
-					Buffer.BlockCopy(infra, 0, m_ByteArray, 68, infra.Length );
+					Buffer.BlockCopy(infra, 0, m_ByteArray, (int)EN_OFFSET_PROFILE_STRUCTURE.INFRA, infra.Length );
 					return m_ByteArray;
 				}
 
@@ -878,7 +876,7 @@ namespace OBSADEX.BHTCL
 				
  					// The mode is cast without a range check, so an unknown driver value becomes
  					// an undefined EN_INFRA_MODE.
- 					EN_INFRA_MODE en_infra = (EN_INFRA_MODE)BitConverter.ToInt32(profArray, 68);
+ 					EN_INFRA_MODE en_infra = (EN_INFRA_MODE)BitConverter.ToInt32(profArray, (int)EN_OFFSET_PROFILE_STRUCTURE.INFRA);
 					return new innerProfile(ssid, en_infra);
 				}
 			}

@@ -530,7 +530,7 @@ namespace OBSADEX.BHTCL
 
 			// -1 (ALL_BUFFER) asks for everything still buffered. For example, a 12-character
 			// decode followed by a 5-character read asks for the remaining 7.
-			if( len == -1 )
+			if( len == ALL_BUFFER )
 			{
 				uiLen = (uint)this.InnerInBufferCount;
 			}
@@ -542,9 +542,8 @@ namespace OBSADEX.BHTCL
 				throw new System.ArgumentException("The invalid range of the buffer is referred to.");
 			}
 
-			// Data type 0 matches EN_ENCODING_BAR_DATA.BINARY, so the bytes are passed through
-			// without conversion to characters.
-			ret = BHT_ReadBarEx( 0 , out buf[ offset ], uiLen, out actLen);
+			// Data type BINARY passes the bytes through without conversion to characters.
+			ret = BHT_ReadBarEx( (uint)EN_ENCODING_BAR_DATA.BINARY , out buf[ offset ], uiLen, out actLen);
 			
 			if( ret != Win32.EN_ERROR.SUCCESS )
 			{
@@ -622,7 +621,7 @@ namespace OBSADEX.BHTCL
 			// to tell apart. It is only used after a successful return.
 			uint actLen = UInt32.MaxValue;	//わざと大きな値を入れる
 
-			if( len == -1 )//バッファ内すべてのデータを読み込む
+			if( len == ALL_BUFFER )//バッファ内すべてのデータを読み込む
 			{
 				uiLen = (uint)this.InnerInBufferCount;
 			}
@@ -730,7 +729,7 @@ namespace OBSADEX.BHTCL
 					// Waits with no timeout. Index 0 is the named decode event the driver signals
 					// after each read, and index 1 is the private exit event set by Stop. Any
 					// other result, including a failed wait, ends the loop.
-					ret = Win32.WAIT_ANY( NUM_EVT , this.iWaitEvtHandles ,false , uint.MaxValue);
+					ret = Win32.WAIT_ANY( NUM_EVT , this.iWaitEvtHandles ,false , Win32.INFINITE_TIME);
 					switch( ret )
 					{
 						case DECODE_OK:

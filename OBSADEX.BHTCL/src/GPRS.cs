@@ -63,7 +63,7 @@ namespace OBSADEX.BHTCL
 				ret = GPRS.BHT_GPRS_GetPowerStatus( out uiStatus );
 				// Any nonzero result is a failure. Only DEV_NOT_EXIST gets its own exception type;
 				// every other code becomes a bare SystemException.
-				if ( (uint)ret != 0 )
+				if ( ret != Win32.EN_ERROR.SUCCESS )
 				{
 					if ( ret == Win32.EN_ERROR.DEV_NOT_EXIST )
 					{
@@ -93,7 +93,7 @@ namespace OBSADEX.BHTCL
 					// A switch-off failure raises the same exceptions as the getter, so callers
 					// can handle both paths the same way.
 					ret = GPRS.BHT_GPRS_PowerOff();
-					if ( (uint)ret != 0 )
+					if ( ret != Win32.EN_ERROR.SUCCESS )
 					{
 						if ( ret == Win32.EN_ERROR.DEV_NOT_EXIST )
 						{
@@ -110,7 +110,7 @@ namespace OBSADEX.BHTCL
 					Win32.EN_ERROR ret = Win32.EN_ERROR.SUCCESS;
 	
 					ret = GPRS.BHT_GPRS_PowerOn();
-					if ( (uint)ret != 0 )
+					if ( ret != Win32.EN_ERROR.SUCCESS )
 					{
 						if ( ret == Win32.EN_ERROR.DEV_NOT_EXIST )
 						{

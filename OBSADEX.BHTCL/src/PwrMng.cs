@@ -32,7 +32,7 @@ namespace OBSADEX.BHTCL
 		public static void ShutDown(EN_SHUTDOWN_MODE mode)
 		{
 			Win32.EN_ERROR er = BHT_ShutdownSystem(mode);
-			if(er != 0)
+			if(er != Win32.EN_ERROR.SUCCESS)
 			{
 				// A mode the native call reports as an invalid parameter surfaces as an
 				// ArgumentException naming the mode; any other failure as a SystemException.

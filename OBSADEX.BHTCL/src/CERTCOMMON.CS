@@ -61,7 +61,7 @@ namespace OBSADEX.BHTCL
 
 			try
 			{
-            int len = System.IO.Path.GetFullPath(fileName).Length;
+            System.IO.Path.GetFullPath(fileName);
 			}
 			catch (IOException)
 			{
@@ -75,7 +75,7 @@ namespace OBSADEX.BHTCL
 			{
 				try
 				{
-               int len = System.IO.Path.GetFullPath(privateKeyFileName).Length;
+               System.IO.Path.GetFullPath(privateKeyFileName);
 				}
 				catch (IOException)
 				{

@@ -88,7 +88,7 @@ namespace OBSADEX.BHTCL
          {
             get
             {
-               return (int)SysSettings.GetSysSettingDW(
+               return SysSettings.GetSysSettingDW(
                         (uint)EN_SETTINGS_INT.ROTATION_CTRLKEY,
                         EN_SETTINGS_INT.ROTATION_CTRLKEY.ToString());
             }

@@ -79,7 +79,7 @@ namespace OBSADEX.BHTCL
 				{
 					// Any status other than 0 or 1 is cast through unchecked and yields an
 					// EN_POWER value that is neither OFF nor ON.
-					return (EN_POWER)((int)uiStatus);
+					return (EN_POWER)uiStatus;
 				}
 			}
 			set

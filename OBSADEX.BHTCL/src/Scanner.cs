@@ -508,8 +508,7 @@ namespace OBSADEX.BHTCL
 		/// <exception cref="System.SystemException">メソッドの処理においてエラーが発生した</exception>
 		public int Input( char[] buffer, int offset, int len)
 		{
-			int ret = ReadBuffer( buffer, offset, len);
-			return ret;
+			return ReadBuffer( buffer, offset, len);
 		}
 
 		/// <summary>

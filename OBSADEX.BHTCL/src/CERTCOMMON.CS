@@ -34,10 +34,10 @@ namespace OBSADEX.BHTCL
 		private const int MAX_LEN_PATH = 260;
 		
       private const int SIZE_CERTTYPE = 4;
-      private const int SIZE_ID = 40 * 2 + 2;
-      private const int SIZE_FRIENDLYNAME = 255 * 2 + 2;
-      private const int SIZE_PATH = 260 * 2;
-      private const int SIZE_PRIVATEKEYPATH = 260 * 2;
+      private const int SIZE_ID = MAX_LEN_CERTID * 2 + 2;
+      private const int SIZE_FRIENDLYNAME = MAX_LEN_FRIENDLYNAME * 2 + 2;
+      private const int SIZE_PATH = MAX_LEN_PATH * 2;
+      private const int SIZE_PRIVATEKEYPATH = MAX_LEN_PATH * 2;
 
 		internal static string Add(EN_CERTTYPE type, string id, string friendlyName, string fileName, string privateKeyFileName)
 		{

@@ -83,10 +83,10 @@ namespace OBSADEX.BHTCL
 		//
 		
 		// The size dependeds on specification -> should be kept as other - 'char' typed values
-		private const int SIZE_ID = ((38+1)*2);				// 0x0000004E = 78
-		private const int SIZE_FRIENDLY_NAME = ((255+1)*2);	// 0x00000200 = 512
-		private const int SIZE_PATH = ((260+1)*2);			// 0x00000208 = 520
-		private const int SIZE_PASSWORD = ((128+1)*2);		// 0x00000102 = 258
+		private const int SIZE_ID = ((ntv_PAC_ID_SIZE+1)*2);				// 0x0000004E = 78
+		private const int SIZE_FRIENDLY_NAME = ((ntv_FRIENDLY_NAME_SIZE+1)*2);	// 0x00000200 = 512
+		private const int SIZE_PATH = ((nt_MAX_PATH+1)*2);			// 0x00000208 = 520
+		private const int SIZE_PASSWORD = ((ntv_PAC_PASSWORD_SIZE+1)*2);		// 0x00000102 = 258
 		#endregion
 
 		#region Fields
